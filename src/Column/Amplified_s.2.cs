@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Combinations;
-using Polynomial;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
-using Steel;
 
 namespace Column
 {

@@ -90,7 +90,7 @@ namespace SteelCol
         private double[] topVy_SeismicImport = new double[12];
 
         internal string steelCode = "AISC 360-10";
-        internal string combinationsCode = "ASCE 7-10";
+        internal string combinationsCode = "ASCE 7-10/16";
 
         internal string f1 = "0.5";
 

@@ -32,7 +32,7 @@ namespace SteelCol
         /// cancelled. Read them only when the dialog returns OK.
         /// </summary>
         internal string steelCode = "AISC 360-16";
-        internal string combinationsCode = "ASCE 7-10";
+        internal string combinationsCode = "ASCE 7-10/16";
         /// <summary>
         /// Holds "y" or "n", never a bool.
         /// </summary>
@@ -423,6 +423,6 @@ namespace SteelCol
     class Default
     {
         internal string steelCode = "AISC 360-16";
-        internal string combinationsCode = "ASCE 7-10";
+        internal string combinationsCode = "ASCE 7-10/16";
     }
 }
