@@ -96,31 +96,31 @@ namespace Column
         internal double[,] topMy_Gravity_Amplified = new double[14, 5];
         internal double[,,] topMy_Lateral_Amplified = new double[14, 5, 12];
 
-        internal double[,] M1x_ns = new double[14, 5];
+        internal double[,,] M1x_ns = new double[14, 5, 12];
         internal double[,,] M1x_s = new double[14, 5, 12];
 
-        internal double[,] M2x_ns = new double[14, 5];
+        internal double[,,] M2x_ns = new double[14, 5, 12];
         internal double[,,] M2x_s = new double[14, 5, 12];
 
-        internal double[,] M1y_ns = new double[14, 5];
+        internal double[,,] M1y_ns = new double[14, 5, 12];
         internal double[,,] M1y_s = new double[14, 5, 12];
 
-        internal double[,] M2y_ns = new double[14, 5];
+        internal double[,,] M2y_ns = new double[14, 5, 12];
         internal double[,,] M2y_s = new double[14, 5, 12];
 
-        internal double[,] M1M2x = new double[14, 5];
+        internal double[,,] M1M2x = new double[14, 5, 12];
         internal double[,] M2x_Span = new double[14, 5];
-        internal double[,] Mnsx = new double[14, 5];
+        internal double[,,] Mnsx = new double[14, 5, 12];
 
-        internal double[,] Cmx = new double[14, 5];
+        internal double[,,] Cmx = new double[14, 5, 12];
         internal double[,,] B1x = new double[14, 5, 12];
         internal double[,,] Mrx = new double[14, 5, 12];
 
-        internal double[,] M1M2y = new double[14, 5];
+        internal double[,,] M1M2y = new double[14, 5, 12];
         internal double[,] M2y_Span = new double[14, 5];
-        internal double[,] Mnsy = new double[14, 5];
+        internal double[,,] Mnsy = new double[14, 5, 12];
 
-        internal double[,] Cmy = new double[14, 5];
+        internal double[,,] Cmy = new double[14, 5, 12];
         internal double[,,] B1y = new double[14, 5, 12];
         internal double[,,] Mry = new double[14, 5, 12];
         
@@ -229,8 +229,8 @@ namespace Column
             label121.Text = combo[12, seismicCase_Compression];
             label12.Text = combo[13, seismicCase_Compression];
 
-            // Pr, B1 and Mr are read at stepIndex, the step chosen by Calcs. The other columns do
-            // not depend on the step.
+            // Every column but Pe1 is read at stepIndex, the step chosen by Calcs, because each
+            // step picks its own end 2.
             label_Pr_1.Text = combo[1, seismicCase_Compression] != "" ? Pr[1, seismicCase_Compression, stepIndex].ToString("F1") : ""; 
             label_Pr_2.Text = combo[2, seismicCase_Compression] != "" ? Pr[2, seismicCase_Compression, stepIndex].ToString("F1") : "";
             label_Pr_3.Text = combo[3, seismicCase_Compression] != "" ? Pr[3, seismicCase_Compression, stepIndex].ToString("F1") : "";
@@ -252,61 +252,61 @@ namespace Column
                 checkBoxTransverseY.Enabled = true;
                 checkBoxTransverseX.Enabled = false;
 
-                label_Mnt1_1.Text = combo[1, seismicCase_Compression] != "" ? M1x_ns[1, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_2.Text = combo[2, seismicCase_Compression] != "" ? M1x_ns[2, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_3.Text = combo[3, seismicCase_Compression] != "" ? M1x_ns[3, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_4.Text = combo[4, seismicCase_Compression] != "" ? M1x_ns[4, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_5.Text = combo[5, seismicCase_Compression] != "" ? M1x_ns[5, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_6.Text = combo[6, seismicCase_Compression] != "" ? M1x_ns[6, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_7.Text = combo[7, seismicCase_Compression] != "" ? M1x_ns[7, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_8.Text = combo[8, seismicCase_Compression] != "" ? M1x_ns[8, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_9.Text = combo[9, seismicCase_Compression] != "" ? M1x_ns[9, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_10.Text = combo[10, seismicCase_Compression] != "" ? M1x_ns[10, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_11.Text = combo[11, seismicCase_Compression] != "" ? M1x_ns[11, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_12.Text = combo[12, seismicCase_Compression] != "" ? M1x_ns[12, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_13.Text = combo[13, seismicCase_Compression] != "" ? M1x_ns[13, seismicCase_Bending].ToString("F1") : "";
+                label_Mnt1_1.Text = combo[1, seismicCase_Compression] != "" ? M1x_ns[1, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_2.Text = combo[2, seismicCase_Compression] != "" ? M1x_ns[2, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_3.Text = combo[3, seismicCase_Compression] != "" ? M1x_ns[3, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_4.Text = combo[4, seismicCase_Compression] != "" ? M1x_ns[4, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_5.Text = combo[5, seismicCase_Compression] != "" ? M1x_ns[5, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_6.Text = combo[6, seismicCase_Compression] != "" ? M1x_ns[6, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_7.Text = combo[7, seismicCase_Compression] != "" ? M1x_ns[7, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_8.Text = combo[8, seismicCase_Compression] != "" ? M1x_ns[8, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_9.Text = combo[9, seismicCase_Compression] != "" ? M1x_ns[9, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_10.Text = combo[10, seismicCase_Compression] != "" ? M1x_ns[10, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_11.Text = combo[11, seismicCase_Compression] != "" ? M1x_ns[11, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_12.Text = combo[12, seismicCase_Compression] != "" ? M1x_ns[12, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_13.Text = combo[13, seismicCase_Compression] != "" ? M1x_ns[13, seismicCase_Bending, stepIndex].ToString("F1") : "";
 
-                label_Mnt2_1.Text = combo[1, seismicCase_Compression] != "" ? M2x_ns[1, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_2.Text = combo[2, seismicCase_Compression] != "" ? M2x_ns[2, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_3.Text = combo[3, seismicCase_Compression] != "" ? M2x_ns[3, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_4.Text = combo[4, seismicCase_Compression] != "" ? M2x_ns[4, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_5.Text = combo[5, seismicCase_Compression] != "" ? M2x_ns[5, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_6.Text = combo[6, seismicCase_Compression] != "" ? M2x_ns[6, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_7.Text = combo[7, seismicCase_Compression] != "" ? M2x_ns[7, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_8.Text = combo[8, seismicCase_Compression] != "" ? M2x_ns[8, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_9.Text = combo[9, seismicCase_Compression] != "" ? M2x_ns[9, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_10.Text = combo[10, seismicCase_Compression] != "" ? M2x_ns[10, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_11.Text = combo[11, seismicCase_Compression] != "" ? M2x_ns[11, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_12.Text = combo[12, seismicCase_Compression] != "" ? M2x_ns[12, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_13.Text = combo[13, seismicCase_Compression] != "" ? M2x_ns[13, seismicCase_Bending].ToString("F1") : "";
+                label_Mnt2_1.Text = combo[1, seismicCase_Compression] != "" ? M2x_ns[1, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_2.Text = combo[2, seismicCase_Compression] != "" ? M2x_ns[2, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_3.Text = combo[3, seismicCase_Compression] != "" ? M2x_ns[3, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_4.Text = combo[4, seismicCase_Compression] != "" ? M2x_ns[4, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_5.Text = combo[5, seismicCase_Compression] != "" ? M2x_ns[5, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_6.Text = combo[6, seismicCase_Compression] != "" ? M2x_ns[6, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_7.Text = combo[7, seismicCase_Compression] != "" ? M2x_ns[7, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_8.Text = combo[8, seismicCase_Compression] != "" ? M2x_ns[8, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_9.Text = combo[9, seismicCase_Compression] != "" ? M2x_ns[9, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_10.Text = combo[10, seismicCase_Compression] != "" ? M2x_ns[10, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_11.Text = combo[11, seismicCase_Compression] != "" ? M2x_ns[11, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_12.Text = combo[12, seismicCase_Compression] != "" ? M2x_ns[12, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_13.Text = combo[13, seismicCase_Compression] != "" ? M2x_ns[13, seismicCase_Bending, stepIndex].ToString("F1") : "";
 
-                label_M1M2_1.Text = combo[1, seismicCase_Compression] != "" ? M1M2x[1, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_2.Text = combo[2, seismicCase_Compression] != "" ? M1M2x[2, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_3.Text = combo[3, seismicCase_Compression] != "" ? M1M2x[3, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_4.Text = combo[4, seismicCase_Compression] != "" ? M1M2x[4, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_5.Text = combo[5, seismicCase_Compression] != "" ? M1M2x[5, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_6.Text = combo[6, seismicCase_Compression] != "" ? M1M2x[6, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_7.Text = combo[7, seismicCase_Compression] != "" ? M1M2x[7, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_8.Text = combo[8, seismicCase_Compression] != "" ? M1M2x[8, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_9.Text = combo[9, seismicCase_Compression] != "" ? M1M2x[9, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_10.Text = combo[10, seismicCase_Compression] != "" ? M1M2x[10, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_11.Text = combo[11, seismicCase_Compression] != "" ? M1M2x[11, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_12.Text = combo[12, seismicCase_Compression] != "" ? M1M2x[12, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_13.Text = combo[13, seismicCase_Compression] != "" ? M1M2x[13, seismicCase_Bending].ToString("F2") : "";
+                label_M1M2_1.Text = combo[1, seismicCase_Compression] != "" ? M1M2x[1, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_2.Text = combo[2, seismicCase_Compression] != "" ? M1M2x[2, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_3.Text = combo[3, seismicCase_Compression] != "" ? M1M2x[3, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_4.Text = combo[4, seismicCase_Compression] != "" ? M1M2x[4, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_5.Text = combo[5, seismicCase_Compression] != "" ? M1M2x[5, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_6.Text = combo[6, seismicCase_Compression] != "" ? M1M2x[6, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_7.Text = combo[7, seismicCase_Compression] != "" ? M1M2x[7, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_8.Text = combo[8, seismicCase_Compression] != "" ? M1M2x[8, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_9.Text = combo[9, seismicCase_Compression] != "" ? M1M2x[9, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_10.Text = combo[10, seismicCase_Compression] != "" ? M1M2x[10, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_11.Text = combo[11, seismicCase_Compression] != "" ? M1M2x[11, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_12.Text = combo[12, seismicCase_Compression] != "" ? M1M2x[12, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_13.Text = combo[13, seismicCase_Compression] != "" ? M1M2x[13, seismicCase_Bending, stepIndex].ToString("F2") : "";
 
-                label_Cm_1.Text = combo[1, seismicCase_Compression] != "" ? Cmx[1, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_2.Text = combo[2, seismicCase_Compression] != "" ? Cmx[2, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_3.Text = combo[3, seismicCase_Compression] != "" ? Cmx[3, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_4.Text = combo[4, seismicCase_Compression] != "" ? Cmx[4, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_5.Text = combo[5, seismicCase_Compression] != "" ? Cmx[5, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_6.Text = combo[6, seismicCase_Compression] != "" ? Cmx[6, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_7.Text = combo[7, seismicCase_Compression] != "" ? Cmx[7, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_8.Text = combo[8, seismicCase_Compression] != "" ? Cmx[8, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_9.Text = combo[9, seismicCase_Compression] != "" ? Cmx[9, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_10.Text = combo[10, seismicCase_Compression] != "" ? Cmx[10, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_11.Text = combo[11, seismicCase_Compression] != "" ? Cmx[11, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_12.Text = combo[12, seismicCase_Compression] != "" ? Cmx[12, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_13.Text = combo[13, seismicCase_Compression] != "" ? Cmx[13, seismicCase_Bending].ToString("F2"): "";
+                label_Cm_1.Text = combo[1, seismicCase_Compression] != "" ? Cmx[1, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_2.Text = combo[2, seismicCase_Compression] != "" ? Cmx[2, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_3.Text = combo[3, seismicCase_Compression] != "" ? Cmx[3, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_4.Text = combo[4, seismicCase_Compression] != "" ? Cmx[4, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_5.Text = combo[5, seismicCase_Compression] != "" ? Cmx[5, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_6.Text = combo[6, seismicCase_Compression] != "" ? Cmx[6, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_7.Text = combo[7, seismicCase_Compression] != "" ? Cmx[7, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_8.Text = combo[8, seismicCase_Compression] != "" ? Cmx[8, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_9.Text = combo[9, seismicCase_Compression] != "" ? Cmx[9, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_10.Text = combo[10, seismicCase_Compression] != "" ? Cmx[10, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_11.Text = combo[11, seismicCase_Compression] != "" ? Cmx[11, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_12.Text = combo[12, seismicCase_Compression] != "" ? Cmx[12, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_13.Text = combo[13, seismicCase_Compression] != "" ? Cmx[13, seismicCase_Bending, stepIndex].ToString("F2"): "";
 
                 // Pe1 is one value per axis, so every shown row repeats it.
                 label_Pe1_1.Text = combo[1, seismicCase_Compression] != "" ? Pe1x.ToString("F0") : "";
@@ -337,19 +337,19 @@ namespace Column
                 label_B1_12.Text = combo[12, seismicCase_Compression] != "" ? B1x[12, seismicCase_Bending, stepIndex].ToString("F2") : "";
                 label_B1_13.Text = combo[13, seismicCase_Compression] != "" ? B1x[13, seismicCase_Bending, stepIndex].ToString("F2") : "";
 
-                label_Mnt_1.Text = combo[1, seismicCase_Compression] != "" ? Mnsx[1, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_2.Text = combo[2, seismicCase_Compression] != "" ? Mnsx[2, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_3.Text = combo[3, seismicCase_Compression] != "" ? Mnsx[3, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_4.Text = combo[4, seismicCase_Compression] != "" ? Mnsx[4, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_5.Text = combo[5, seismicCase_Compression] != "" ? Mnsx[5, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_6.Text = combo[6, seismicCase_Compression] != "" ? Mnsx[6, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_7.Text = combo[7, seismicCase_Compression] != "" ? Mnsx[7, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_8.Text = combo[8, seismicCase_Compression] != "" ? Mnsx[8, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_9.Text = combo[9, seismicCase_Compression] != "" ? Mnsx[9, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_10.Text = combo[10, seismicCase_Compression] != "" ? Mnsx[10, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_11.Text = combo[11, seismicCase_Compression] != "" ? Mnsx[11, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_12.Text = combo[12, seismicCase_Compression] != "" ? Mnsx[12, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_13.Text = combo[13, seismicCase_Compression] != "" ? Mnsx[13, seismicCase_Bending].ToString("F1") : "";
+                label_Mnt_1.Text = combo[1, seismicCase_Compression] != "" ? Mnsx[1, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_2.Text = combo[2, seismicCase_Compression] != "" ? Mnsx[2, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_3.Text = combo[3, seismicCase_Compression] != "" ? Mnsx[3, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_4.Text = combo[4, seismicCase_Compression] != "" ? Mnsx[4, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_5.Text = combo[5, seismicCase_Compression] != "" ? Mnsx[5, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_6.Text = combo[6, seismicCase_Compression] != "" ? Mnsx[6, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_7.Text = combo[7, seismicCase_Compression] != "" ? Mnsx[7, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_8.Text = combo[8, seismicCase_Compression] != "" ? Mnsx[8, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_9.Text = combo[9, seismicCase_Compression] != "" ? Mnsx[9, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_10.Text = combo[10, seismicCase_Compression] != "" ? Mnsx[10, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_11.Text = combo[11, seismicCase_Compression] != "" ? Mnsx[11, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_12.Text = combo[12, seismicCase_Compression] != "" ? Mnsx[12, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_13.Text = combo[13, seismicCase_Compression] != "" ? Mnsx[13, seismicCase_Bending, stepIndex].ToString("F1") : "";
 
                 label_Mr_1.Text = combo[1, seismicCase_Compression] != "" ? Mrx[1, seismicCase_Bending, stepIndex].ToString("F1") : "";
                 label_Mr_2.Text = combo[2, seismicCase_Compression] != "" ? Mrx[2, seismicCase_Bending, stepIndex].ToString("F1") : "";
@@ -370,61 +370,61 @@ namespace Column
                 checkBoxTransverseY.Enabled = false;
                 checkBoxTransverseX.Enabled = true;
 
-                label_Mnt1_1.Text = combo[1, seismicCase_Compression] != "" ? M1y_ns[1, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_2.Text = combo[2, seismicCase_Compression] != "" ? M1y_ns[2, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_3.Text = combo[3, seismicCase_Compression] != "" ? M1y_ns[3, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_4.Text = combo[4, seismicCase_Compression] != "" ? M1y_ns[4, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_5.Text = combo[5, seismicCase_Compression] != "" ? M1y_ns[5, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_6.Text = combo[6, seismicCase_Compression] != "" ? M1y_ns[6, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_7.Text = combo[7, seismicCase_Compression] != "" ? M1y_ns[7, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_8.Text = combo[8, seismicCase_Compression] != "" ? M1y_ns[8, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_9.Text = combo[9, seismicCase_Compression] != "" ? M1y_ns[9, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_10.Text = combo[10, seismicCase_Compression] != "" ? M1y_ns[10, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_11.Text = combo[11, seismicCase_Compression] != "" ? M1y_ns[11, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_12.Text = combo[12, seismicCase_Compression] != "" ? M1y_ns[12, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_13.Text = combo[13, seismicCase_Compression] != "" ? M1y_ns[13, seismicCase_Bending].ToString("F1") : "";
+                label_Mnt1_1.Text = combo[1, seismicCase_Compression] != "" ? M1y_ns[1, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_2.Text = combo[2, seismicCase_Compression] != "" ? M1y_ns[2, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_3.Text = combo[3, seismicCase_Compression] != "" ? M1y_ns[3, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_4.Text = combo[4, seismicCase_Compression] != "" ? M1y_ns[4, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_5.Text = combo[5, seismicCase_Compression] != "" ? M1y_ns[5, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_6.Text = combo[6, seismicCase_Compression] != "" ? M1y_ns[6, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_7.Text = combo[7, seismicCase_Compression] != "" ? M1y_ns[7, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_8.Text = combo[8, seismicCase_Compression] != "" ? M1y_ns[8, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_9.Text = combo[9, seismicCase_Compression] != "" ? M1y_ns[9, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_10.Text = combo[10, seismicCase_Compression] != "" ? M1y_ns[10, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_11.Text = combo[11, seismicCase_Compression] != "" ? M1y_ns[11, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_12.Text = combo[12, seismicCase_Compression] != "" ? M1y_ns[12, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_13.Text = combo[13, seismicCase_Compression] != "" ? M1y_ns[13, seismicCase_Bending, stepIndex].ToString("F1") : "";
 
-                label_Mnt2_1.Text = combo[1, seismicCase_Compression] != "" ? M2y_ns[1, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_2.Text = combo[2, seismicCase_Compression] != "" ? M2y_ns[2, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_3.Text = combo[3, seismicCase_Compression] != "" ? M2y_ns[3, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_4.Text = combo[4, seismicCase_Compression] != "" ? M2y_ns[4, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_5.Text = combo[5, seismicCase_Compression] != "" ? M2y_ns[5, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_6.Text = combo[6, seismicCase_Compression] != "" ? M2y_ns[6, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_7.Text = combo[7, seismicCase_Compression] != "" ? M2y_ns[7, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_8.Text = combo[8, seismicCase_Compression] != "" ? M2y_ns[8, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_9.Text = combo[9, seismicCase_Compression] != "" ? M2y_ns[9, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_10.Text = combo[10, seismicCase_Compression] != "" ? M2y_ns[10, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_11.Text = combo[11, seismicCase_Compression] != "" ? M2y_ns[11, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_12.Text = combo[12, seismicCase_Compression] != "" ? M2y_ns[12, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_13.Text = combo[13, seismicCase_Compression] != "" ? M2y_ns[13, seismicCase_Bending].ToString("F1") : "";
+                label_Mnt2_1.Text = combo[1, seismicCase_Compression] != "" ? M2y_ns[1, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_2.Text = combo[2, seismicCase_Compression] != "" ? M2y_ns[2, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_3.Text = combo[3, seismicCase_Compression] != "" ? M2y_ns[3, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_4.Text = combo[4, seismicCase_Compression] != "" ? M2y_ns[4, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_5.Text = combo[5, seismicCase_Compression] != "" ? M2y_ns[5, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_6.Text = combo[6, seismicCase_Compression] != "" ? M2y_ns[6, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_7.Text = combo[7, seismicCase_Compression] != "" ? M2y_ns[7, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_8.Text = combo[8, seismicCase_Compression] != "" ? M2y_ns[8, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_9.Text = combo[9, seismicCase_Compression] != "" ? M2y_ns[9, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_10.Text = combo[10, seismicCase_Compression] != "" ? M2y_ns[10, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_11.Text = combo[11, seismicCase_Compression] != "" ? M2y_ns[11, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_12.Text = combo[12, seismicCase_Compression] != "" ? M2y_ns[12, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_13.Text = combo[13, seismicCase_Compression] != "" ? M2y_ns[13, seismicCase_Bending, stepIndex].ToString("F1") : "";
 
-                label_M1M2_1.Text = combo[1, seismicCase_Compression] != "" ? M1M2y[1, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_2.Text = combo[2, seismicCase_Compression] != "" ? M1M2y[2, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_3.Text = combo[3, seismicCase_Compression] != "" ? M1M2y[3, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_4.Text = combo[4, seismicCase_Compression] != "" ? M1M2y[4, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_5.Text = combo[5, seismicCase_Compression] != "" ? M1M2y[5, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_6.Text = combo[6, seismicCase_Compression] != "" ? M1M2y[6, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_7.Text = combo[7, seismicCase_Compression] != "" ? M1M2y[7, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_8.Text = combo[8, seismicCase_Compression] != "" ? M1M2y[8, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_9.Text = combo[9, seismicCase_Compression] != "" ? M1M2y[9, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_10.Text = combo[10, seismicCase_Compression] != "" ? M1M2y[10, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_11.Text = combo[11, seismicCase_Compression] != "" ? M1M2y[11, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_12.Text = combo[12, seismicCase_Compression] != "" ? M1M2y[12, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_13.Text = combo[13, seismicCase_Compression] != "" ? M1M2y[13, seismicCase_Bending].ToString("F2") : "";
+                label_M1M2_1.Text = combo[1, seismicCase_Compression] != "" ? M1M2y[1, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_2.Text = combo[2, seismicCase_Compression] != "" ? M1M2y[2, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_3.Text = combo[3, seismicCase_Compression] != "" ? M1M2y[3, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_4.Text = combo[4, seismicCase_Compression] != "" ? M1M2y[4, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_5.Text = combo[5, seismicCase_Compression] != "" ? M1M2y[5, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_6.Text = combo[6, seismicCase_Compression] != "" ? M1M2y[6, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_7.Text = combo[7, seismicCase_Compression] != "" ? M1M2y[7, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_8.Text = combo[8, seismicCase_Compression] != "" ? M1M2y[8, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_9.Text = combo[9, seismicCase_Compression] != "" ? M1M2y[9, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_10.Text = combo[10, seismicCase_Compression] != "" ? M1M2y[10, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_11.Text = combo[11, seismicCase_Compression] != "" ? M1M2y[11, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_12.Text = combo[12, seismicCase_Compression] != "" ? M1M2y[12, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_13.Text = combo[13, seismicCase_Compression] != "" ? M1M2y[13, seismicCase_Bending, stepIndex].ToString("F2") : "";
 
-                label_Cm_1.Text = combo[1, seismicCase_Compression] != "" ? Cmy[1, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_2.Text = combo[2, seismicCase_Compression] != "" ? Cmy[2, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_3.Text = combo[3, seismicCase_Compression] != "" ? Cmy[3, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_4.Text = combo[4, seismicCase_Compression] != "" ? Cmy[4, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_5.Text = combo[5, seismicCase_Compression] != "" ? Cmy[5, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_6.Text = combo[6, seismicCase_Compression] != "" ? Cmy[6, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_7.Text = combo[7, seismicCase_Compression] != "" ? Cmy[7, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_8.Text = combo[8, seismicCase_Compression] != "" ? Cmy[8, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_9.Text = combo[9, seismicCase_Compression] != "" ? Cmy[9, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_10.Text = combo[10, seismicCase_Compression] != "" ? Cmy[10, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_11.Text = combo[11, seismicCase_Compression] != "" ? Cmy[11, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_12.Text = combo[12, seismicCase_Compression] != "" ? Cmy[12, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_13.Text = combo[13, seismicCase_Compression] != "" ? Cmy[13, seismicCase_Bending].ToString("F2") : "";
+                label_Cm_1.Text = combo[1, seismicCase_Compression] != "" ? Cmy[1, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_2.Text = combo[2, seismicCase_Compression] != "" ? Cmy[2, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_3.Text = combo[3, seismicCase_Compression] != "" ? Cmy[3, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_4.Text = combo[4, seismicCase_Compression] != "" ? Cmy[4, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_5.Text = combo[5, seismicCase_Compression] != "" ? Cmy[5, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_6.Text = combo[6, seismicCase_Compression] != "" ? Cmy[6, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_7.Text = combo[7, seismicCase_Compression] != "" ? Cmy[7, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_8.Text = combo[8, seismicCase_Compression] != "" ? Cmy[8, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_9.Text = combo[9, seismicCase_Compression] != "" ? Cmy[9, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_10.Text = combo[10, seismicCase_Compression] != "" ? Cmy[10, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_11.Text = combo[11, seismicCase_Compression] != "" ? Cmy[11, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_12.Text = combo[12, seismicCase_Compression] != "" ? Cmy[12, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_13.Text = combo[13, seismicCase_Compression] != "" ? Cmy[13, seismicCase_Bending, stepIndex].ToString("F2") : "";
 
                 label_Pe1_1.Text = combo[1, seismicCase_Compression] != "" ? Pe1y.ToString("F0") : "";
                 label_Pe1_2.Text = combo[2, seismicCase_Compression] != "" ? Pe1y.ToString("F0") : "";
@@ -454,19 +454,19 @@ namespace Column
                 label_B1_12.Text = combo[12, seismicCase_Compression] != "" ? B1y[12, seismicCase_Bending, stepIndex].ToString("F2") : "";
                 label_B1_13.Text = combo[13, seismicCase_Compression] != "" ? B1y[13, seismicCase_Bending, stepIndex].ToString("F2") : "";
 
-                label_Mnt_1.Text = combo[1, seismicCase_Compression] != "" ? Mnsy[1, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_2.Text = combo[2, seismicCase_Compression] != "" ? Mnsy[2, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_3.Text = combo[3, seismicCase_Compression] != "" ? Mnsy[3, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_4.Text = combo[4, seismicCase_Compression] != "" ? Mnsy[4, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_5.Text = combo[5, seismicCase_Compression] != "" ? Mnsy[5, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_6.Text = combo[6, seismicCase_Compression] != "" ? Mnsy[6, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_7.Text = combo[7, seismicCase_Compression] != "" ? Mnsy[7, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_8.Text = combo[8, seismicCase_Compression] != "" ? Mnsy[8, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_9.Text = combo[9, seismicCase_Compression] != "" ? Mnsy[9, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_10.Text = combo[10, seismicCase_Compression] != "" ? Mnsy[10, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_11.Text = combo[11, seismicCase_Compression] != "" ? Mnsy[11, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_12.Text = combo[12, seismicCase_Compression] != "" ? Mnsy[12, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_13.Text = combo[13, seismicCase_Compression] != "" ? Mnsy[13, seismicCase_Bending].ToString("F1") : "";
+                label_Mnt_1.Text = combo[1, seismicCase_Compression] != "" ? Mnsy[1, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_2.Text = combo[2, seismicCase_Compression] != "" ? Mnsy[2, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_3.Text = combo[3, seismicCase_Compression] != "" ? Mnsy[3, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_4.Text = combo[4, seismicCase_Compression] != "" ? Mnsy[4, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_5.Text = combo[5, seismicCase_Compression] != "" ? Mnsy[5, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_6.Text = combo[6, seismicCase_Compression] != "" ? Mnsy[6, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_7.Text = combo[7, seismicCase_Compression] != "" ? Mnsy[7, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_8.Text = combo[8, seismicCase_Compression] != "" ? Mnsy[8, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_9.Text = combo[9, seismicCase_Compression] != "" ? Mnsy[9, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_10.Text = combo[10, seismicCase_Compression] != "" ? Mnsy[10, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_11.Text = combo[11, seismicCase_Compression] != "" ? Mnsy[11, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_12.Text = combo[12, seismicCase_Compression] != "" ? Mnsy[12, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_13.Text = combo[13, seismicCase_Compression] != "" ? Mnsy[13, seismicCase_Bending, stepIndex].ToString("F1") : "";
 
                 label_Mr_1.Text = combo[1, seismicCase_Compression] != "" ? Mry[1, seismicCase_Bending, stepIndex].ToString("F1") : "";
                 label_Mr_2.Text = combo[2, seismicCase_Compression] != "" ? Mry[2, seismicCase_Bending, stepIndex].ToString("F1") : "";
@@ -489,6 +489,7 @@ namespace Column
             Graphics graphics5 = panel12.CreateGraphics();
             graphics5.Clear(Color.WhiteSmoke);
             graphics5.DrawImage(graphImage5, 0, 0, (int)(graphImage5.Width * 0.75), (int)(graphImage5.Height * 0.75));
+            graphics5.Dispose();
 
 
         }
@@ -641,32 +642,32 @@ namespace Column
                         if (Math.Max(Math.Abs(botMx_Gravity_Amplified[l, r]), Math.Abs(botMx_Lateral_Amplified[l, r, p])) >
                             Math.Max(Math.Abs(topMx_Gravity_Amplified[l, r]), Math.Abs(topMx_Lateral_Amplified[l, r, p])))
                         {
-                            M1x_ns[l, r] = topMx_Gravity_Amplified[l, r];
+                            M1x_ns[l, r, p] = topMx_Gravity_Amplified[l, r];
                             M1x_s[l, r, p] = topMx_Lateral_Amplified[l, r, p];
 
-                            M2x_ns[l, r] = botMx_Gravity_Amplified[l, r];
+                            M2x_ns[l, r, p] = botMx_Gravity_Amplified[l, r];
                             M2x_s[l, r, p] = botMx_Lateral_Amplified[l, r, p];
                         }
                         else
                         {
-                            M1x_ns[l, r] = botMx_Gravity_Amplified[l, r];
+                            M1x_ns[l, r, p] = botMx_Gravity_Amplified[l, r];
                             M1x_s[l, r, p] = botMx_Lateral_Amplified[l, r, p];
 
-                            M2x_ns[l, r] = topMx_Gravity_Amplified[l, r];
+                            M2x_ns[l, r, p] = topMx_Gravity_Amplified[l, r];
                             M2x_s[l, r, p] = topMx_Lateral_Amplified[l, r, p];
                         }
 
                         // A zero end-2 gravity moment would divide by zero. The ratio is forced to
                         // 0 instead, which later gives Cm = 0.6.
-                        if (M2x_ns[l, r] == 0)
+                        if (M2x_ns[l, r, p] == 0)
                         {
-                            M1M2x[l, r] = 0;
+                            M1M2x[l, r, p] = 0;
                         }
                         else
                         {
                             // The sign is kept. Example: 28 / 120 = 0.233. A negative ratio
                             // appears when the two end moments have opposite signs.
-                            M1M2x[l, r] = M1x_ns[l, r] / M2x_ns[l, r];
+                            M1M2x[l, r, p] = M1x_ns[l, r, p] / M2x_ns[l, r, p];
                         }
 
                         // The y-y ends are chosen with the same rule as the x-x ends. This choice
@@ -675,28 +676,28 @@ namespace Column
                         if (Math.Max(Math.Abs(botMy_Gravity_Amplified[l, r]), Math.Abs(botMy_Lateral_Amplified[l, r, p])) >
                             Math.Max(Math.Abs(topMy_Gravity_Amplified[l, r]), Math.Abs(topMy_Lateral_Amplified[l, r, p])))
                         {
-                            M1y_ns[l, r] = topMy_Gravity_Amplified[l, r];
+                            M1y_ns[l, r, p] = topMy_Gravity_Amplified[l, r];
                             M1y_s[l, r, p] = topMy_Lateral_Amplified[l, r, p];
 
-                            M2y_ns[l, r] = botMy_Gravity_Amplified[l, r];
+                            M2y_ns[l, r, p] = botMy_Gravity_Amplified[l, r];
                             M2y_s[l, r, p] = botMy_Lateral_Amplified[l, r, p];
                         }
                         else
                         {
-                            M1y_ns[l, r] = botMy_Gravity_Amplified[l, r];
+                            M1y_ns[l, r, p] = botMy_Gravity_Amplified[l, r];
                             M1y_s[l, r, p] = botMy_Lateral_Amplified[l, r, p];
 
-                            M2y_ns[l, r] = topMy_Gravity_Amplified[l, r];
+                            M2y_ns[l, r, p] = topMy_Gravity_Amplified[l, r];
                             M2y_s[l, r, p] = topMy_Lateral_Amplified[l, r, p];
                         }
 
-                        if (M2y_ns[l, r] == 0)
+                        if (M2y_ns[l, r, p] == 0)
                         {
-                            M1M2y[l, r] = 0;
+                            M1M2y[l, r, p] = 0;
                         }
                         else
                         {
-                            M1M2y[l, r] = M1y_ns[l, r] / M2y_ns[l, r];
+                            M1M2y[l, r, p] = M1y_ns[l, r, p] / M2y_ns[l, r, p];
                         }
                     }
                 }
@@ -736,40 +737,43 @@ namespace Column
                 Pe1x = (Math.Pow(Math.PI, 2) * EIx) / Math.Pow(length * unitDivider, 2);
                 Pe1y = (Math.Pow(Math.PI, 2) * EIy) / Math.Pow(length * unitDivider, 2);
 
-                // The largest combined result and the step that produced it are reset at the start
-                // of every seismic case. After the loop, stepIndex holds the step that won in the
-                // last case.
-                McMax = 0;
-                stepIndex = 0;
+                // The largest combined result and the step that produced it are found for the
+                // seismic case that UpdateOutput shows the moments of.
+                if (r == seismicCase_Bending)
+                {
+                    McMax = 0;
+                    stepIndex = 0;
+                }
                 // Only the first numberOfCombs combinations get Cm, B1 and Mr here. Rows beyond
                 // that keep the values they held before.
                 for (int l = 1; l < numberOfCombs + 1; l++)
                 {
-                    // Cm about x-x depends on the transverse-load flag for the y direction, and Cm
-                    // about y-y depends on the flag for the x direction. This matches the check
-                    // box enabled in UpdateOutput. With a transverse load, Cm is fixed at 1.0.
-                    if (transverse_y == "n")
-                    {
-                        // Example: a ratio of 0.233 gives 0.6 - 0.4 * 0.233 = 0.507. A ratio of -1
-                        // gives 1.0, and a ratio of +1 gives 0.2.
-                        Cmx[l, r] = 0.6 - 0.4 * M1M2x[l, r];
-                    }
-                    else
-                    {
-                        Cmx[l, r] = 1.0;
-                    }
-
-                    if (transverse_x == "n")
-                    {
-                        Cmy[l, r] = 0.6 - 0.4 * M1M2y[l, r];
-                    }
-                    else
-                    {
-                        Cmy[l, r] = 1.0;
-                    }
-
                     for (int p = 0; p < 12; p++)
                     {
+                        // Cm about x-x depends on the transverse-load flag for the y direction, and
+                        // Cm about y-y depends on the flag for the x direction. This matches the
+                        // check box enabled in UpdateOutput. With a transverse load, Cm is fixed at
+                        // 1.0.
+                        if (transverse_y == "n")
+                        {
+                            // Example: a ratio of 0.233 gives 0.6 - 0.4 * 0.233 = 0.507. A ratio
+                            // of -1 gives 1.0, and a ratio of +1 gives 0.2.
+                            Cmx[l, r, p] = 0.6 - 0.4 * M1M2x[l, r, p];
+                        }
+                        else
+                        {
+                            Cmx[l, r, p] = 1.0;
+                        }
+
+                        if (transverse_x == "n")
+                        {
+                            Cmy[l, r, p] = 0.6 - 0.4 * M1M2y[l, r, p];
+                        }
+                        else
+                        {
+                            Cmy[l, r, p] = 1.0;
+                        }
+
                         // When secondOrder is "y", B1 is 1, so Mr equals Mnt.
                         if (secondOrder == "y")
                         {
@@ -781,26 +785,26 @@ namespace Column
                             // B1 = Cm / (1 - alpha * Pr / Pe1), with a lower limit of 1. Example:
                             // Cm = 1.0, alpha = 1, Pr = 500 and Pe1 = 5000 give 1 / 0.9 = 1.11.
                             // With Cm = 0.6 the same loads give 0.67, which is raised to 1.0. When
-                            // alpha * Pr reaches or passes Pe1, the denominator is zero or
-                            // negative.
-                            B1x[l, r, p] = Math.Max(1, Cmx[l, r] / (1 - alpha * Pr[l, r, p] / Pe1x));
-                            B1y[l, r, p] = Math.Max(1, Cmy[l, r] / (1 - alpha * Pr[l, r, p] / Pe1y));
+                            // alpha * Pr reaches or passes Pe1, the column is unstable and B1 is
+                            // infinite.
+                            B1x[l, r, p] = alpha * Pr[l, r, p] < Pe1x ? Math.Max(1, Cmx[l, r, p] / (1 - alpha * Pr[l, r, p] / Pe1x)) : double.PositiveInfinity;
+                            B1y[l, r, p] = alpha * Pr[l, r, p] < Pe1y ? Math.Max(1, Cmy[l, r, p] / (1 - alpha * Pr[l, r, p] / Pe1y)) : double.PositiveInfinity;
                         }
 
-                        // Mnt is the larger of the end-2 gravity moment and the span moment.
-                        // Math.Max compares signed values.
-                        Mnsx[l, r] = Math.Max(M2x_ns[l, r], M2x_Span[l, r]);
-                        Mnsy[l, r] = Math.Max(M2y_ns[l, r], M2y_Span[l, r]);
+                        // Mnt is the larger in magnitude of the end-2 gravity moment and the span
+                        // moment, with its sign.
+                        Mnsx[l, r, p] = Math.Abs(M2x_ns[l, r, p]) >= Math.Abs(M2x_Span[l, r]) ? M2x_ns[l, r, p] : M2x_Span[l, r];
+                        Mnsy[l, r, p] = Math.Abs(M2y_ns[l, r, p]) >= Math.Abs(M2y_Span[l, r]) ? M2y_ns[l, r, p] : M2y_Span[l, r];
 
-                        Mrx[l, r, p] = B1x[l, r, p] * Mnsx[l, r];
-                        Mry[l, r, p] = B1y[l, r, p] * Mnsy[l, r];
+                        Mrx[l, r, p] = B1x[l, r, p] * Mnsx[l, r, p];
+                        Mry[l, r, p] = B1y[l, r, p] * Mnsy[l, r, p];
 
                         // Pr, Mrx and Mry are combined by square root of the sum of squares. This
                         // single number ranks the steps. The step with the largest value is the
                         // one UpdateOutput shows for Pr, B1 and Mr.
                         double thisMc = Math.Sqrt(Math.Pow(Pr[l, r, p], 2) + Math.Pow(Mrx[l, r, p], 2) + Math.Pow(Mry[l, r, p], 2));
                         // The comparison is strict, so on a tie the earlier step keeps the lead.
-                        if (McMax < thisMc)
+                        if (r == seismicCase_Bending && McMax < thisMc)
                         {
                             McMax = thisMc;
                             stepIndex = p;

@@ -80,69 +80,69 @@ namespace Column
                 checkBoxTransverseY.Enabled = true;
                 checkBoxTransverseX.Enabled = false;
 
-                // Mnt1 and Mnt2 are the first-order no-translation end moments. They have no
-                // stepIndex dimension, so changing the step leaves these columns unchanged.
-                label_Mnt1_1.Text = combo[1, seismicCase_Compression] != "" ? M1x_ns[1, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_2.Text = combo[2, seismicCase_Compression] != "" ? M1x_ns[2, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_3.Text = combo[3, seismicCase_Compression] != "" ? M1x_ns[3, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_4.Text = combo[4, seismicCase_Compression] != "" ? M1x_ns[4, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_5.Text = combo[5, seismicCase_Compression] != "" ? M1x_ns[5, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_6.Text = combo[6, seismicCase_Compression] != "" ? M1x_ns[6, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_7.Text = combo[7, seismicCase_Compression] != "" ? M1x_ns[7, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_8.Text = combo[8, seismicCase_Compression] != "" ? M1x_ns[8, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_9.Text = combo[9, seismicCase_Compression] != "" ? M1x_ns[9, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_10.Text = combo[10, seismicCase_Compression] != "" ? M1x_ns[10, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_11.Text = combo[11, seismicCase_Compression] != "" ? M1x_ns[11, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_12.Text = combo[12, seismicCase_Compression] != "" ? M1x_ns[12, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_13.Text = combo[13, seismicCase_Compression] != "" ? M1x_ns[13, seismicCase_Bending].ToString("F1") : "";
+                // Mnt1 and Mnt2 are the first-order no-translation end moments. They are read at
+                // stepIndex, because each step picks its own end 2.
+                label_Mnt1_1.Text = combo[1, seismicCase_Compression] != "" ? M1x_ns[1, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_2.Text = combo[2, seismicCase_Compression] != "" ? M1x_ns[2, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_3.Text = combo[3, seismicCase_Compression] != "" ? M1x_ns[3, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_4.Text = combo[4, seismicCase_Compression] != "" ? M1x_ns[4, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_5.Text = combo[5, seismicCase_Compression] != "" ? M1x_ns[5, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_6.Text = combo[6, seismicCase_Compression] != "" ? M1x_ns[6, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_7.Text = combo[7, seismicCase_Compression] != "" ? M1x_ns[7, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_8.Text = combo[8, seismicCase_Compression] != "" ? M1x_ns[8, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_9.Text = combo[9, seismicCase_Compression] != "" ? M1x_ns[9, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_10.Text = combo[10, seismicCase_Compression] != "" ? M1x_ns[10, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_11.Text = combo[11, seismicCase_Compression] != "" ? M1x_ns[11, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_12.Text = combo[12, seismicCase_Compression] != "" ? M1x_ns[12, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_13.Text = combo[13, seismicCase_Compression] != "" ? M1x_ns[13, seismicCase_Bending, stepIndex].ToString("F1") : "";
 
-                label_Mnt2_1.Text = combo[1, seismicCase_Compression] != "" ? M2x_ns[1, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_2.Text = combo[2, seismicCase_Compression] != "" ? M2x_ns[2, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_3.Text = combo[3, seismicCase_Compression] != "" ? M2x_ns[3, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_4.Text = combo[4, seismicCase_Compression] != "" ? M2x_ns[4, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_5.Text = combo[5, seismicCase_Compression] != "" ? M2x_ns[5, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_6.Text = combo[6, seismicCase_Compression] != "" ? M2x_ns[6, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_7.Text = combo[7, seismicCase_Compression] != "" ? M2x_ns[7, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_8.Text = combo[8, seismicCase_Compression] != "" ? M2x_ns[8, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_9.Text = combo[9, seismicCase_Compression] != "" ? M2x_ns[9, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_10.Text = combo[10, seismicCase_Compression] != "" ? M2x_ns[10, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_11.Text = combo[11, seismicCase_Compression] != "" ? M2x_ns[11, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_12.Text = combo[12, seismicCase_Compression] != "" ? M2x_ns[12, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_13.Text = combo[13, seismicCase_Compression] != "" ? M2x_ns[13, seismicCase_Bending].ToString("F1") : "";
+                label_Mnt2_1.Text = combo[1, seismicCase_Compression] != "" ? M2x_ns[1, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_2.Text = combo[2, seismicCase_Compression] != "" ? M2x_ns[2, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_3.Text = combo[3, seismicCase_Compression] != "" ? M2x_ns[3, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_4.Text = combo[4, seismicCase_Compression] != "" ? M2x_ns[4, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_5.Text = combo[5, seismicCase_Compression] != "" ? M2x_ns[5, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_6.Text = combo[6, seismicCase_Compression] != "" ? M2x_ns[6, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_7.Text = combo[7, seismicCase_Compression] != "" ? M2x_ns[7, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_8.Text = combo[8, seismicCase_Compression] != "" ? M2x_ns[8, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_9.Text = combo[9, seismicCase_Compression] != "" ? M2x_ns[9, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_10.Text = combo[10, seismicCase_Compression] != "" ? M2x_ns[10, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_11.Text = combo[11, seismicCase_Compression] != "" ? M2x_ns[11, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_12.Text = combo[12, seismicCase_Compression] != "" ? M2x_ns[12, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_13.Text = combo[13, seismicCase_Compression] != "" ? M2x_ns[13, seismicCase_Bending, stepIndex].ToString("F1") : "";
 
                 // The ratio is shown to two decimals, unlike the F1 moments, because it is
                 // dimensionless and usually lies within a small range around zero. For example,
                 // 0.456 shows as "0.46".
-                label_M1M2_1.Text = combo[1, seismicCase_Compression] != "" ? M1M2x[1, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_2.Text = combo[2, seismicCase_Compression] != "" ? M1M2x[2, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_3.Text = combo[3, seismicCase_Compression] != "" ? M1M2x[3, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_4.Text = combo[4, seismicCase_Compression] != "" ? M1M2x[4, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_5.Text = combo[5, seismicCase_Compression] != "" ? M1M2x[5, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_6.Text = combo[6, seismicCase_Compression] != "" ? M1M2x[6, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_7.Text = combo[7, seismicCase_Compression] != "" ? M1M2x[7, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_8.Text = combo[8, seismicCase_Compression] != "" ? M1M2x[8, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_9.Text = combo[9, seismicCase_Compression] != "" ? M1M2x[9, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_10.Text = combo[10, seismicCase_Compression] != "" ? M1M2x[10, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_11.Text = combo[11, seismicCase_Compression] != "" ? M1M2x[11, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_12.Text = combo[12, seismicCase_Compression] != "" ? M1M2x[12, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_13.Text = combo[13, seismicCase_Compression] != "" ? M1M2x[13, seismicCase_Bending].ToString("F2") : "";
+                label_M1M2_1.Text = combo[1, seismicCase_Compression] != "" ? M1M2x[1, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_2.Text = combo[2, seismicCase_Compression] != "" ? M1M2x[2, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_3.Text = combo[3, seismicCase_Compression] != "" ? M1M2x[3, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_4.Text = combo[4, seismicCase_Compression] != "" ? M1M2x[4, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_5.Text = combo[5, seismicCase_Compression] != "" ? M1M2x[5, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_6.Text = combo[6, seismicCase_Compression] != "" ? M1M2x[6, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_7.Text = combo[7, seismicCase_Compression] != "" ? M1M2x[7, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_8.Text = combo[8, seismicCase_Compression] != "" ? M1M2x[8, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_9.Text = combo[9, seismicCase_Compression] != "" ? M1M2x[9, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_10.Text = combo[10, seismicCase_Compression] != "" ? M1M2x[10, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_11.Text = combo[11, seismicCase_Compression] != "" ? M1M2x[11, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_12.Text = combo[12, seismicCase_Compression] != "" ? M1M2x[12, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_13.Text = combo[13, seismicCase_Compression] != "" ? M1M2x[13, seismicCase_Bending, stepIndex].ToString("F2") : "";
 
                 // Cm is shown per combination and per bending case, and it is not recomputed here.
                 // Any change to how the ratio column is derived must be mirrored wherever Cmx is
                 // filled.
-                label_Cm_1.Text = combo[1, seismicCase_Compression] != "" ? Cmx[1, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_2.Text = combo[2, seismicCase_Compression] != "" ? Cmx[2, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_3.Text = combo[3, seismicCase_Compression] != "" ? Cmx[3, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_4.Text = combo[4, seismicCase_Compression] != "" ? Cmx[4, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_5.Text = combo[5, seismicCase_Compression] != "" ? Cmx[5, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_6.Text = combo[6, seismicCase_Compression] != "" ? Cmx[6, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_7.Text = combo[7, seismicCase_Compression] != "" ? Cmx[7, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_8.Text = combo[8, seismicCase_Compression] != "" ? Cmx[8, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_9.Text = combo[9, seismicCase_Compression] != "" ? Cmx[9, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_10.Text = combo[10, seismicCase_Compression] != "" ? Cmx[10, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_11.Text = combo[11, seismicCase_Compression] != "" ? Cmx[11, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_12.Text = combo[12, seismicCase_Compression] != "" ? Cmx[12, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_13.Text = combo[13, seismicCase_Compression] != "" ? Cmx[13, seismicCase_Bending].ToString("F2") : "";
+                label_Cm_1.Text = combo[1, seismicCase_Compression] != "" ? Cmx[1, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_2.Text = combo[2, seismicCase_Compression] != "" ? Cmx[2, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_3.Text = combo[3, seismicCase_Compression] != "" ? Cmx[3, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_4.Text = combo[4, seismicCase_Compression] != "" ? Cmx[4, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_5.Text = combo[5, seismicCase_Compression] != "" ? Cmx[5, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_6.Text = combo[6, seismicCase_Compression] != "" ? Cmx[6, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_7.Text = combo[7, seismicCase_Compression] != "" ? Cmx[7, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_8.Text = combo[8, seismicCase_Compression] != "" ? Cmx[8, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_9.Text = combo[9, seismicCase_Compression] != "" ? Cmx[9, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_10.Text = combo[10, seismicCase_Compression] != "" ? Cmx[10, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_11.Text = combo[11, seismicCase_Compression] != "" ? Cmx[11, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_12.Text = combo[12, seismicCase_Compression] != "" ? Cmx[12, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_13.Text = combo[13, seismicCase_Compression] != "" ? Cmx[13, seismicCase_Bending, stepIndex].ToString("F2") : "";
 
                 // Pe1x is a single scalar shown identically in every non-empty row. It is
                 // formatted with F0, so 1234.6 appears as "1235".
@@ -161,7 +161,7 @@ namespace Column
                 label_Pe1_13.Text = combo[13, seismicCase_Compression] != "" ? Pe1x.ToString("F0") : "";
 
                 // B1 varies with stepIndex, just like Pr, so its column and the Mr column follow
-                // the step selector. Cm and Pe1 do not.
+                // the step selector. Pe1 does not.
                 label_B1_1.Text = combo[1, seismicCase_Compression] != "" ? B1x[1, seismicCase_Bending, stepIndex].ToString("F2") : "";
                 label_B1_2.Text = combo[2, seismicCase_Compression] != "" ? B1x[2, seismicCase_Bending, stepIndex].ToString("F2") : "";
                 label_B1_3.Text = combo[3, seismicCase_Compression] != "" ? B1x[3, seismicCase_Bending, stepIndex].ToString("F2") : "";
@@ -178,19 +178,19 @@ namespace Column
 
                 // Mnt comes from Mnsx. It is a separate array from Mnt1 and Mnt2, so the three
                 // moment columns can disagree if their sources are updated separately.
-                label_Mnt_1.Text = combo[1, seismicCase_Compression] != "" ? Mnsx[1, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_2.Text = combo[2, seismicCase_Compression] != "" ? Mnsx[2, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_3.Text = combo[3, seismicCase_Compression] != "" ? Mnsx[3, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_4.Text = combo[4, seismicCase_Compression] != "" ? Mnsx[4, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_5.Text = combo[5, seismicCase_Compression] != "" ? Mnsx[5, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_6.Text = combo[6, seismicCase_Compression] != "" ? Mnsx[6, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_7.Text = combo[7, seismicCase_Compression] != "" ? Mnsx[7, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_8.Text = combo[8, seismicCase_Compression] != "" ? Mnsx[8, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_9.Text = combo[9, seismicCase_Compression] != "" ? Mnsx[9, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_10.Text = combo[10, seismicCase_Compression] != "" ? Mnsx[10, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_11.Text = combo[11, seismicCase_Compression] != "" ? Mnsx[11, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_12.Text = combo[12, seismicCase_Compression] != "" ? Mnsx[12, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_13.Text = combo[13, seismicCase_Compression] != "" ? Mnsx[13, seismicCase_Bending].ToString("F1") : "";
+                label_Mnt_1.Text = combo[1, seismicCase_Compression] != "" ? Mnsx[1, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_2.Text = combo[2, seismicCase_Compression] != "" ? Mnsx[2, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_3.Text = combo[3, seismicCase_Compression] != "" ? Mnsx[3, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_4.Text = combo[4, seismicCase_Compression] != "" ? Mnsx[4, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_5.Text = combo[5, seismicCase_Compression] != "" ? Mnsx[5, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_6.Text = combo[6, seismicCase_Compression] != "" ? Mnsx[6, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_7.Text = combo[7, seismicCase_Compression] != "" ? Mnsx[7, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_8.Text = combo[8, seismicCase_Compression] != "" ? Mnsx[8, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_9.Text = combo[9, seismicCase_Compression] != "" ? Mnsx[9, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_10.Text = combo[10, seismicCase_Compression] != "" ? Mnsx[10, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_11.Text = combo[11, seismicCase_Compression] != "" ? Mnsx[11, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_12.Text = combo[12, seismicCase_Compression] != "" ? Mnsx[12, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_13.Text = combo[13, seismicCase_Compression] != "" ? Mnsx[13, seismicCase_Bending, stepIndex].ToString("F1") : "";
 
                 // Mlt is read from M2x_s at stepIndex. Lateral-translation moments therefore
                 // change with the step, while B2 below does not.
@@ -313,62 +313,62 @@ namespace Column
                 checkBoxTransverseY.Enabled = false;
                 checkBoxTransverseX.Enabled = true;
 
-                label_Mnt1_1.Text = combo[1, seismicCase_Compression] != "" ? M1y_ns[1, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_2.Text = combo[2, seismicCase_Compression] != "" ? M1y_ns[2, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_3.Text = combo[3, seismicCase_Compression] != "" ? M1y_ns[3, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_4.Text = combo[4, seismicCase_Compression] != "" ? M1y_ns[4, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_5.Text = combo[5, seismicCase_Compression] != "" ? M1y_ns[5, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_6.Text = combo[6, seismicCase_Compression] != "" ? M1y_ns[6, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_7.Text = combo[7, seismicCase_Compression] != "" ? M1y_ns[7, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_8.Text = combo[8, seismicCase_Compression] != "" ? M1y_ns[8, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_9.Text = combo[9, seismicCase_Compression] != "" ? M1y_ns[9, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_10.Text = combo[10, seismicCase_Compression] != "" ? M1y_ns[10, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_11.Text = combo[11, seismicCase_Compression] != "" ? M1y_ns[11, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_12.Text = combo[12, seismicCase_Compression] != "" ? M1y_ns[12, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt1_13.Text = combo[13, seismicCase_Compression] != "" ? M1y_ns[13, seismicCase_Bending].ToString("F1") : "";
+                label_Mnt1_1.Text = combo[1, seismicCase_Compression] != "" ? M1y_ns[1, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_2.Text = combo[2, seismicCase_Compression] != "" ? M1y_ns[2, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_3.Text = combo[3, seismicCase_Compression] != "" ? M1y_ns[3, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_4.Text = combo[4, seismicCase_Compression] != "" ? M1y_ns[4, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_5.Text = combo[5, seismicCase_Compression] != "" ? M1y_ns[5, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_6.Text = combo[6, seismicCase_Compression] != "" ? M1y_ns[6, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_7.Text = combo[7, seismicCase_Compression] != "" ? M1y_ns[7, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_8.Text = combo[8, seismicCase_Compression] != "" ? M1y_ns[8, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_9.Text = combo[9, seismicCase_Compression] != "" ? M1y_ns[9, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_10.Text = combo[10, seismicCase_Compression] != "" ? M1y_ns[10, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_11.Text = combo[11, seismicCase_Compression] != "" ? M1y_ns[11, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_12.Text = combo[12, seismicCase_Compression] != "" ? M1y_ns[12, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt1_13.Text = combo[13, seismicCase_Compression] != "" ? M1y_ns[13, seismicCase_Bending, stepIndex].ToString("F1") : "";
 
 
-                label_Mnt2_1.Text = combo[1, seismicCase_Compression] != "" ? M2y_ns[1, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_2.Text = combo[2, seismicCase_Compression] != "" ? M2y_ns[2, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_3.Text = combo[3, seismicCase_Compression] != "" ? M2y_ns[3, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_4.Text = combo[4, seismicCase_Compression] != "" ? M2y_ns[4, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_5.Text = combo[5, seismicCase_Compression] != "" ? M2y_ns[5, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_6.Text = combo[6, seismicCase_Compression] != "" ? M2y_ns[6, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_7.Text = combo[7, seismicCase_Compression] != "" ? M2y_ns[7, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_8.Text = combo[8, seismicCase_Compression] != "" ? M2y_ns[8, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_9.Text = combo[9, seismicCase_Compression] != "" ? M2y_ns[9, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_10.Text = combo[10, seismicCase_Compression] != "" ? M2y_ns[10, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_11.Text = combo[11, seismicCase_Compression] != "" ? M2y_ns[11, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_12.Text = combo[12, seismicCase_Compression] != "" ? M2y_ns[12, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt2_13.Text = combo[13, seismicCase_Compression] != "" ? M2y_ns[13, seismicCase_Bending].ToString("F1") : "";
+                label_Mnt2_1.Text = combo[1, seismicCase_Compression] != "" ? M2y_ns[1, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_2.Text = combo[2, seismicCase_Compression] != "" ? M2y_ns[2, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_3.Text = combo[3, seismicCase_Compression] != "" ? M2y_ns[3, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_4.Text = combo[4, seismicCase_Compression] != "" ? M2y_ns[4, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_5.Text = combo[5, seismicCase_Compression] != "" ? M2y_ns[5, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_6.Text = combo[6, seismicCase_Compression] != "" ? M2y_ns[6, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_7.Text = combo[7, seismicCase_Compression] != "" ? M2y_ns[7, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_8.Text = combo[8, seismicCase_Compression] != "" ? M2y_ns[8, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_9.Text = combo[9, seismicCase_Compression] != "" ? M2y_ns[9, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_10.Text = combo[10, seismicCase_Compression] != "" ? M2y_ns[10, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_11.Text = combo[11, seismicCase_Compression] != "" ? M2y_ns[11, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_12.Text = combo[12, seismicCase_Compression] != "" ? M2y_ns[12, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt2_13.Text = combo[13, seismicCase_Compression] != "" ? M2y_ns[13, seismicCase_Bending, stepIndex].ToString("F1") : "";
 
-                label_M1M2_1.Text = combo[1, seismicCase_Compression] != "" ? M1M2y[1, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_2.Text = combo[2, seismicCase_Compression] != "" ? M1M2y[2, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_3.Text = combo[3, seismicCase_Compression] != "" ? M1M2y[3, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_4.Text = combo[4, seismicCase_Compression] != "" ? M1M2y[4, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_5.Text = combo[5, seismicCase_Compression] != "" ? M1M2y[5, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_6.Text = combo[6, seismicCase_Compression] != "" ? M1M2y[6, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_7.Text = combo[7, seismicCase_Compression] != "" ? M1M2y[7, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_8.Text = combo[8, seismicCase_Compression] != "" ? M1M2y[8, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_9.Text = combo[9, seismicCase_Compression] != "" ? M1M2y[9, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_10.Text = combo[10, seismicCase_Compression] != "" ? M1M2y[10, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_11.Text = combo[11, seismicCase_Compression] != "" ? M1M2y[11, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_12.Text = combo[12, seismicCase_Compression] != "" ? M1M2y[12, seismicCase_Bending].ToString("F2") : "";
-                label_M1M2_13.Text = combo[13, seismicCase_Compression] != "" ? M1M2y[13, seismicCase_Bending].ToString("F2") : "";
+                label_M1M2_1.Text = combo[1, seismicCase_Compression] != "" ? M1M2y[1, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_2.Text = combo[2, seismicCase_Compression] != "" ? M1M2y[2, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_3.Text = combo[3, seismicCase_Compression] != "" ? M1M2y[3, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_4.Text = combo[4, seismicCase_Compression] != "" ? M1M2y[4, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_5.Text = combo[5, seismicCase_Compression] != "" ? M1M2y[5, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_6.Text = combo[6, seismicCase_Compression] != "" ? M1M2y[6, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_7.Text = combo[7, seismicCase_Compression] != "" ? M1M2y[7, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_8.Text = combo[8, seismicCase_Compression] != "" ? M1M2y[8, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_9.Text = combo[9, seismicCase_Compression] != "" ? M1M2y[9, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_10.Text = combo[10, seismicCase_Compression] != "" ? M1M2y[10, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_11.Text = combo[11, seismicCase_Compression] != "" ? M1M2y[11, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_12.Text = combo[12, seismicCase_Compression] != "" ? M1M2y[12, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_M1M2_13.Text = combo[13, seismicCase_Compression] != "" ? M1M2y[13, seismicCase_Bending, stepIndex].ToString("F2") : "";
 
-                label_Cm_1.Text = combo[1, seismicCase_Compression] != "" ? Cmy[1, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_2.Text = combo[2, seismicCase_Compression] != "" ? Cmy[2, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_3.Text = combo[3, seismicCase_Compression] != "" ? Cmy[3, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_4.Text = combo[4, seismicCase_Compression] != "" ? Cmy[4, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_5.Text = combo[5, seismicCase_Compression] != "" ? Cmy[5, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_6.Text = combo[6, seismicCase_Compression] != "" ? Cmy[6, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_7.Text = combo[7, seismicCase_Compression] != "" ? Cmy[7, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_8.Text = combo[8, seismicCase_Compression] != "" ? Cmy[8, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_9.Text = combo[9, seismicCase_Compression] != "" ? Cmy[9, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_10.Text = combo[10, seismicCase_Compression] != "" ? Cmy[10, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_11.Text = combo[11, seismicCase_Compression] != "" ? Cmy[11, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_12.Text = combo[12, seismicCase_Compression] != "" ? Cmy[12, seismicCase_Bending].ToString("F2") : "";
-                label_Cm_13.Text = combo[13, seismicCase_Compression] != "" ? Cmy[13, seismicCase_Bending].ToString("F2") : "";
+                label_Cm_1.Text = combo[1, seismicCase_Compression] != "" ? Cmy[1, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_2.Text = combo[2, seismicCase_Compression] != "" ? Cmy[2, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_3.Text = combo[3, seismicCase_Compression] != "" ? Cmy[3, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_4.Text = combo[4, seismicCase_Compression] != "" ? Cmy[4, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_5.Text = combo[5, seismicCase_Compression] != "" ? Cmy[5, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_6.Text = combo[6, seismicCase_Compression] != "" ? Cmy[6, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_7.Text = combo[7, seismicCase_Compression] != "" ? Cmy[7, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_8.Text = combo[8, seismicCase_Compression] != "" ? Cmy[8, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_9.Text = combo[9, seismicCase_Compression] != "" ? Cmy[9, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_10.Text = combo[10, seismicCase_Compression] != "" ? Cmy[10, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_11.Text = combo[11, seismicCase_Compression] != "" ? Cmy[11, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_12.Text = combo[12, seismicCase_Compression] != "" ? Cmy[12, seismicCase_Bending, stepIndex].ToString("F2") : "";
+                label_Cm_13.Text = combo[13, seismicCase_Compression] != "" ? Cmy[13, seismicCase_Bending, stepIndex].ToString("F2") : "";
 
                 label_Pe1_1.Text = combo[1, seismicCase_Compression] != "" ? Pe1y.ToString("F0") : "";
                 label_Pe1_2.Text = combo[2, seismicCase_Compression] != "" ? Pe1y.ToString("F0") : "";
@@ -398,19 +398,19 @@ namespace Column
                 label_B1_12.Text = combo[12, seismicCase_Compression] != "" ? B1y[12, seismicCase_Bending, stepIndex].ToString("F2") : "";
                 label_B1_13.Text = combo[13, seismicCase_Compression] != "" ? B1y[13, seismicCase_Bending, stepIndex].ToString("F2") : "";
 
-                label_Mnt_1.Text = combo[1, seismicCase_Compression] != "" ? Mnsy[1, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_2.Text = combo[2, seismicCase_Compression] != "" ? Mnsy[2, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_3.Text = combo[3, seismicCase_Compression] != "" ? Mnsy[3, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_4.Text = combo[4, seismicCase_Compression] != "" ? Mnsy[4, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_5.Text = combo[5, seismicCase_Compression] != "" ? Mnsy[5, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_6.Text = combo[6, seismicCase_Compression] != "" ? Mnsy[6, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_7.Text = combo[7, seismicCase_Compression] != "" ? Mnsy[7, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_8.Text = combo[8, seismicCase_Compression] != "" ? Mnsy[8, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_9.Text = combo[9, seismicCase_Compression] != "" ? Mnsy[9, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_10.Text = combo[10, seismicCase_Compression] != "" ? Mnsy[10, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_11.Text = combo[11, seismicCase_Compression] != "" ? Mnsy[11, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_12.Text = combo[12, seismicCase_Compression] != "" ? Mnsy[12, seismicCase_Bending].ToString("F1") : "";
-                label_Mnt_13.Text = combo[13, seismicCase_Compression] != "" ? Mnsy[13, seismicCase_Bending].ToString("F1") : "";
+                label_Mnt_1.Text = combo[1, seismicCase_Compression] != "" ? Mnsy[1, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_2.Text = combo[2, seismicCase_Compression] != "" ? Mnsy[2, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_3.Text = combo[3, seismicCase_Compression] != "" ? Mnsy[3, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_4.Text = combo[4, seismicCase_Compression] != "" ? Mnsy[4, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_5.Text = combo[5, seismicCase_Compression] != "" ? Mnsy[5, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_6.Text = combo[6, seismicCase_Compression] != "" ? Mnsy[6, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_7.Text = combo[7, seismicCase_Compression] != "" ? Mnsy[7, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_8.Text = combo[8, seismicCase_Compression] != "" ? Mnsy[8, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_9.Text = combo[9, seismicCase_Compression] != "" ? Mnsy[9, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_10.Text = combo[10, seismicCase_Compression] != "" ? Mnsy[10, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_11.Text = combo[11, seismicCase_Compression] != "" ? Mnsy[11, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_12.Text = combo[12, seismicCase_Compression] != "" ? Mnsy[12, seismicCase_Bending, stepIndex].ToString("F1") : "";
+                label_Mnt_13.Text = combo[13, seismicCase_Compression] != "" ? Mnsy[13, seismicCase_Bending, stepIndex].ToString("F1") : "";
 
                 label_Mlt_1.Text = combo[1, seismicCase_Compression] != "" ? M2y_s[1, seismicCase_Bending, stepIndex].ToString("F1") : "";
                 label_Mlt_2.Text = combo[2, seismicCase_Compression] != "" ? M2y_s[2, seismicCase_Bending, stepIndex].ToString("F1") : "";
@@ -517,7 +517,6 @@ namespace Column
             // Paint handler. Anything that repaints panel12 afterward, such as resizing or
             // covering the window, erases it until UpdateOutput runs again.
             System.Drawing.Graphics formGraphics;
-            // The Graphics object created here is never disposed in the shown code.
             formGraphics = panel12.CreateGraphics();
             // The panel is cleared first so that a smaller redraw leaves no part of the previous
             // image behind.
@@ -526,6 +525,7 @@ namespace Column
             // cast. For example, an 800×600 image is drawn at 600×450. The panel needs at least
             // that much room for the whole graph to show.
             formGraphics.DrawImage(graphImage5, 0, 0, (int)(graphImage5.Width * 0.75), (int)(graphImage5.Height * 0.75));
+            formGraphics.Dispose();
 
         }
     }

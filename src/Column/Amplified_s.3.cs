@@ -119,52 +119,51 @@ namespace Column
                     {
                         // The end whose larger absolute moment (gravity or lateral) is bigger
                         // becomes M2 and the other becomes M1. On a tie the top end is taken as
-                        // M2. The choice is made per step i, but M1x_ns and M2x_ns have no step
-                        // index, so the last step decides them.
+                        // M2. The choice is made per step i.
                         if (Math.Max(Math.Abs(botMx_Gravity_Amplified[j, seismicIndex]), Math.Abs(botMx_Lateral_Amplified[j, seismicIndex, i])) > Math.Max(Math.Abs(topMx_Gravity_Amplified[j, seismicIndex]), Math.Abs(topMx_Lateral_Amplified[j, seismicIndex, i])))
                         {
-                            M1x_ns[j, seismicIndex] = topMx_Gravity_Amplified[j, seismicIndex];
+                            M1x_ns[j, seismicIndex, i] = topMx_Gravity_Amplified[j, seismicIndex];
                             M1x_s[j, seismicIndex, i] = topMx_Lateral_Amplified[j, seismicIndex, i];
-                            M2x_ns[j, seismicIndex] = botMx_Gravity_Amplified[j, seismicIndex];
+                            M2x_ns[j, seismicIndex, i] = botMx_Gravity_Amplified[j, seismicIndex];
                             M2x_s[j, seismicIndex, i] = botMx_Lateral_Amplified[j, seismicIndex, i];
                         }
                         else
                         {
-                            M1x_ns[j, seismicIndex] = botMx_Gravity_Amplified[j, seismicIndex];
+                            M1x_ns[j, seismicIndex, i] = botMx_Gravity_Amplified[j, seismicIndex];
                             M1x_s[j, seismicIndex, i] = botMx_Lateral_Amplified[j, seismicIndex, i];
-                            M2x_ns[j, seismicIndex] = topMx_Gravity_Amplified[j, seismicIndex]; ;
+                            M2x_ns[j, seismicIndex, i] = topMx_Gravity_Amplified[j, seismicIndex]; ;
                             M2x_s[j, seismicIndex, i] = topMx_Lateral_Amplified[j, seismicIndex, i];
                         }
                         // When M2 is zero the ratio is set to 0 rather than divided, which later
                         // gives Cm = 0.6.
-                        if (M2x_ns[j, seismicIndex] == 0.0)
+                        if (M2x_ns[j, seismicIndex, i] == 0.0)
                         {
-                            M1M2x[j, seismicIndex] = 0.0;
+                            M1M2x[j, seismicIndex, i] = 0.0;
                         }
                         else
-                            M1M2x[j, seismicIndex] = M1x_ns[j, seismicIndex] / M2x_ns[j, seismicIndex];
+                            M1M2x[j, seismicIndex, i] = M1x_ns[j, seismicIndex, i] / M2x_ns[j, seismicIndex, i];
 
                         // Same end selection about y, with a tie again sending the top end to M2.
                         if (Math.Max(Math.Abs(botMy_Gravity_Amplified[j, seismicIndex]), Math.Abs(botMy_Lateral_Amplified[j, seismicIndex, i])) > Math.Max(Math.Abs(topMy_Gravity_Amplified[j, seismicIndex]), Math.Abs(topMy_Lateral_Amplified[j, seismicIndex, i])))
                         {
-                            M1y_ns[j, seismicIndex] = topMy_Gravity_Amplified[j, seismicIndex];
+                            M1y_ns[j, seismicIndex, i] = topMy_Gravity_Amplified[j, seismicIndex];
                             M1y_s[j, seismicIndex, i] = topMy_Lateral_Amplified[j, seismicIndex, i];
-                            M2y_ns[j, seismicIndex] = botMy_Gravity_Amplified[j, seismicIndex];
+                            M2y_ns[j, seismicIndex, i] = botMy_Gravity_Amplified[j, seismicIndex];
                             M2y_s[j, seismicIndex, i] = botMy_Lateral_Amplified[j, seismicIndex, i];
                         }
                         else
                         {
-                            M1y_ns[j, seismicIndex] = botMy_Gravity_Amplified[j, seismicIndex];
+                            M1y_ns[j, seismicIndex, i] = botMy_Gravity_Amplified[j, seismicIndex];
                             M1y_s[j, seismicIndex, i] = botMy_Lateral_Amplified[j, seismicIndex, i];
-                            M2y_ns[j, seismicIndex] = topMy_Gravity_Amplified[j, seismicIndex];
+                            M2y_ns[j, seismicIndex, i] = topMy_Gravity_Amplified[j, seismicIndex];
                             M2y_s[j, seismicIndex, i] = topMy_Lateral_Amplified[j, seismicIndex, i];
                         }
-                        if (M2y_ns[j, seismicIndex] == 0.0)
+                        if (M2y_ns[j, seismicIndex, i] == 0.0)
                         {
-                            M1M2y[j, seismicIndex] = 0.0;
+                            M1M2y[j, seismicIndex, i] = 0.0;
                         }
                         else
-                            M1M2y[j, seismicIndex] = M1y_ns[j, seismicIndex] / M2y_ns[j, seismicIndex];
+                            M1M2y[j, seismicIndex, i] = M1y_ns[j, seismicIndex, i] / M2y_ns[j, seismicIndex, i];
                     }
                 }
 
@@ -205,10 +204,13 @@ namespace Column
 
                 Pe1y = Math.PI * Math.PI * EIy / Math.Pow(length * unitDivider, 2.0);
 
-                // McMax and stepIndex are reset for every seismic case, so after the loop they
-                // describe only the last case (index 4).
-                McMax = 0.0;
-                stepIndex = 0;
+                // McMax and stepIndex are found for the seismic case that UpdateOutput shows the
+                // moments of.
+                if (seismicIndex == seismicCase_Bending)
+                {
+                    McMax = 0.0;
+                    stepIndex = 0;
+                }
 
                 double l;
 
@@ -225,28 +227,29 @@ namespace Column
 
                 for (int j = 1; j < 14; j++)
                 {
-                    // The transverse_y flag controls Cmx and transverse_x controls Cmy. When a
-                    // flag is "y", Cm is fixed at 1.0.
-                    if (transverse_y == "n")
-                    {
-                        // With a ratio of -0.5 this gives 0.6 + 0.2 = 0.8; with a ratio of 1.0 it
-                        // gives 0.2. Only gravity end moments enter the ratio.
-                        Cmx[j, seismicIndex] = 0.6 - 0.4 * M1M2x[j, seismicIndex];
-                    }
-                    else
-                    {
-                        Cmx[j, seismicIndex] = 1.0;
-                    }
-                    if (transverse_x == "n")
-                    {
-                        Cmy[j, seismicIndex] = 0.6 - 0.4 * M1M2y[j, seismicIndex];
-                    }
-                    else
-                    {
-                        Cmy[j, seismicIndex] = 1.0;
-                    }
                     for (int i = 0; i < 12; i++)
                     {
+                        // The transverse_y flag controls Cmx and transverse_x controls Cmy. When a
+                        // flag is "y", Cm is fixed at 1.0.
+                        if (transverse_y == "n")
+                        {
+                            // With a ratio of -0.5 this gives 0.6 + 0.2 = 0.8; with a ratio of 1.0
+                            // it gives 0.2. Only gravity end moments enter the ratio.
+                            Cmx[j, seismicIndex, i] = 0.6 - 0.4 * M1M2x[j, seismicIndex, i];
+                        }
+                        else
+                        {
+                            Cmx[j, seismicIndex, i] = 1.0;
+                        }
+                        if (transverse_x == "n")
+                        {
+                            Cmy[j, seismicIndex, i] = 0.6 - 0.4 * M1M2y[j, seismicIndex, i];
+                        }
+                        else
+                        {
+                            Cmy[j, seismicIndex, i] = 1.0;
+                        }
+
                         // When secondOrder is "y", both B1 factors are set to 1.0 and no
                         // amplification is applied.
                         if (secondOrder == "y")
@@ -258,16 +261,17 @@ namespace Column
                         {
                             // B1 = Cm / (1 - alpha * Pr / Pe1), floored at 1. For example, Cm 0.8
                             // with alpha * Pr / Pe1 = 0.2 gives 0.8 / 0.8 = 1.0, and 0.5 gives
-                            // 1.6. A negative quotient is also raised to 1 by the floor.
-                            B1x[j, seismicIndex, i] = Math.Max(1.0, Cmx[j, seismicIndex] / (1.0 - alpha * Pr[j, seismicIndex, i] / Pe1x));
-                            B1y[j, seismicIndex, i] = Math.Max(1.0, Cmy[j, seismicIndex] / (1.0 - alpha * Pr[j, seismicIndex, i] / Pe1y));
+                            // 1.6. When alpha * Pr reaches or passes Pe1, the column is unstable
+                            // and B1 is infinite.
+                            B1x[j, seismicIndex, i] = alpha * Pr[j, seismicIndex, i] < Pe1x ? Math.Max(1.0, Cmx[j, seismicIndex, i] / (1.0 - alpha * Pr[j, seismicIndex, i] / Pe1x)) : double.PositiveInfinity;
+                            B1y[j, seismicIndex, i] = alpha * Pr[j, seismicIndex, i] < Pe1y ? Math.Max(1.0, Cmy[j, seismicIndex, i] / (1.0 - alpha * Pr[j, seismicIndex, i] / Pe1y)) : double.PositiveInfinity;
                         }
-                    }
 
-                    // Math.Max compares signed values, so a positive span moment wins over a
-                    // larger negative end moment.
-                    Mnsx[j, seismicIndex] = Math.Max(M2x_ns[j, seismicIndex], M2x_Span[j, seismicIndex]);
-                    Mnsy[j, seismicIndex] = Math.Max(M2y_ns[j, seismicIndex], M2y_Span[j, seismicIndex]);
+                        // Mnt is the larger in magnitude of the end moment and the span moment,
+                        // with its sign, so it adds to the sway moment of the same end.
+                        Mnsx[j, seismicIndex, i] = Math.Abs(M2x_ns[j, seismicIndex, i]) >= Math.Abs(M2x_Span[j, seismicIndex]) ? M2x_ns[j, seismicIndex, i] : M2x_Span[j, seismicIndex];
+                        Mnsy[j, seismicIndex, i] = Math.Abs(M2y_ns[j, seismicIndex, i]) >= Math.Abs(M2y_Span[j, seismicIndex]) ? M2y_ns[j, seismicIndex, i] : M2y_Span[j, seismicIndex];
+                    }
 
                     // The drift term is floored at 0.1, so a zero drift cannot divide by zero. For
                     // example, l 0.85, H 10, length 4, divider 100 and drift 2 give 0.85 * 10 *
@@ -294,8 +298,8 @@ namespace Column
                     {
                         // B1 amplifies the non-sway moment and B2 amplifies the sway moment of the
                         // M2 end only.
-                        Mrx[j, seismicIndex, i] = B1x[j, seismicIndex, i] * Mnsx[j, seismicIndex] + B2x[j, seismicIndex] * M2x_s[j, seismicIndex, i];
-                        Mry[j, seismicIndex, i] = B1y[j, seismicIndex, i] * Mnsy[j, seismicIndex] + B2y[j, seismicIndex] * M2y_s[j, seismicIndex, i];
+                        Mrx[j, seismicIndex, i] = B1x[j, seismicIndex, i] * Mnsx[j, seismicIndex, i] + B2x[j, seismicIndex] * M2x_s[j, seismicIndex, i];
+                        Mry[j, seismicIndex, i] = B1y[j, seismicIndex, i] * Mnsy[j, seismicIndex, i] + B2y[j, seismicIndex] * M2y_s[j, seismicIndex, i];
 
                         double Mc;
 
@@ -304,7 +308,7 @@ namespace Column
                         Mc = Math.Sqrt(Math.Pow(Pr[j, seismicIndex, i], 2.0) + Math.Pow(Mrx[j, seismicIndex, i], 2.0) + Math.Pow(Mry[j, seismicIndex, i], 2.0));
                         // The strict comparison keeps the earliest step when two steps tie.
                         // stepIndex records only the step, not the row j that produced it.
-                        if (McMax < Mc)
+                        if (seismicIndex == seismicCase_Bending && McMax < Mc)
                         {
                             McMax = Mc;
                             stepIndex = i;

@@ -311,16 +311,16 @@ namespace SteelCol
             else
             {
                 // B1 = Cm/(1 − α·Pr/Pe1), floored at 1. Example: Cm = 0.6, α·Pr/Pe1 = 0.2 gives
-                // 0.75, which becomes 1. When α·Pr reaches or passes Pe1, the quotient is infinite
-                // or negative. Math.Max then returns 1, or infinity when it is exactly equal.
-                B1x[0, seismicCase_Bending, 0] = Math.Max(1, Cmx[0, seismicCase_Bending] / (1 - (alpha * Pr[0, seismicCase_Compression, 0] / Pe1x)));
-                B1y[0, seismicCase_Bending, 0] = Math.Max(1, Cmy[0, seismicCase_Bending] / (1 - (alpha * Pr[0, seismicCase_Compression, 0] / Pe1y)));
+                // 0.75, which becomes 1. When α·Pr reaches or passes Pe1, the column is unstable
+                // and B1 is infinite.
+                B1x[0, seismicCase_Bending, 0] = alpha * Pr[0, seismicCase_Compression, 0] < Pe1x ? Math.Max(1, Cmx[0, seismicCase_Bending] / (1 - (alpha * Pr[0, seismicCase_Compression, 0] / Pe1x))) : double.PositiveInfinity;
+                B1y[0, seismicCase_Bending, 0] = alpha * Pr[0, seismicCase_Compression, 0] < Pe1y ? Math.Max(1, Cmy[0, seismicCase_Bending] / (1 - (alpha * Pr[0, seismicCase_Compression, 0] / Pe1y))) : double.PositiveInfinity;
             }
 
-            // The moment to amplify is the larger of the end moment M2 and the span moment.
-            // Math.Max is signed, not by magnitude.
-            Mnsx[0, seismicCase_Bending] = Math.Max(M2x_ns[0, seismicCase_Bending], M2x_Span[0, seismicCase_Bending]);
-            Mnsy[0, seismicCase_Bending] = Math.Max(M2y_ns[0, seismicCase_Bending], M2y_Span[0, seismicCase_Bending]);
+            // The moment to amplify is the larger in magnitude of the end moment M2 and the span
+            // moment, with its sign.
+            Mnsx[0, seismicCase_Bending] = Math.Abs(M2x_ns[0, seismicCase_Bending]) >= Math.Abs(M2x_Span[0, seismicCase_Bending]) ? M2x_ns[0, seismicCase_Bending] : M2x_Span[0, seismicCase_Bending];
+            Mnsy[0, seismicCase_Bending] = Math.Abs(M2y_ns[0, seismicCase_Bending]) >= Math.Abs(M2y_Span[0, seismicCase_Bending]) ? M2y_ns[0, seismicCase_Bending] : M2y_Span[0, seismicCase_Bending];
 
             Mrx[0, seismicCase_Bending, 0] = B1x[0, seismicCase_Bending, 0] * Mnsx[0, seismicCase_Bending];
             Mry[0, seismicCase_Bending, 0] = B1y[0, seismicCase_Bending, 0] * Mnsy[0, seismicCase_Bending];
@@ -373,7 +373,7 @@ namespace SteelCol
         /// </summary>
         private void panel12_Paint(object sender, PaintEventArgs e)
         {
-            Graphics drawingArea = panel12.CreateGraphics();
+            Graphics drawingArea = e.Graphics;
             drawingArea.Clear(Color.WhiteSmoke);
             drawingArea.DrawImage(graphImage5, 0, 0,
                 (int)(graphImage5.Width * 0.75),

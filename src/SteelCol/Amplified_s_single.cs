@@ -167,7 +167,7 @@ namespace SteelCol
         /// <summary>
         /// The order matters. Text is parsed first, so a FormatException stops the update before
         /// any result changes. Calcs then runs before the displays are refreshed. The input boxes
-        /// show column 0 of the story arrays.
+        /// show the story values of the chosen seismic cases.
         /// </summary>
         private void Refreshing()
         {
@@ -195,11 +195,11 @@ namespace SteelCol
         /// </summary>
         private void UpdateInput()
         {
-            textBox7.Text = Pstory[0, 0].ToString("F0");
-            textBox8.Text = Hx[0, 0].ToString("F0");
-            textBox13.Text = Hy[0, 0].ToString("F0");
-            textBox9.Text = Ahx[0, 0].ToString("F2");
-            textBox12.Text = Ahy[0, 0].ToString("F2");
+            textBox7.Text = Pstory[0, seismicCase_Compression].ToString("F0");
+            textBox8.Text = Hx[0, seismicCase_Bending].ToString("F0");
+            textBox13.Text = Hy[0, seismicCase_Bending].ToString("F0");
+            textBox9.Text = Ahx[0, seismicCase_Bending].ToString("F2");
+            textBox12.Text = Ahy[0, seismicCase_Bending].ToString("F2");
         }
 
         /// <summary>
@@ -229,8 +229,8 @@ namespace SteelCol
             label_Pe1y.Text = Pe1y.ToString("F1");
             label_B1x.Text = B1x[0, seismicCase_Bending, 0].ToString("F2");
             label_B1y.Text = B1y[0, seismicCase_Bending, 0].ToString("F2");
-            label_Pe2x.Text = Pe_story_x[0, seismicCase_Bending].ToString("F0");
-            label_Pe2y.Text = Pe_story_y[0, seismicCase_Bending].ToString("F0");
+            label_Pe2x.Text = Pe_story_x[0, seismicCase_Compression].ToString("F0");
+            label_Pe2y.Text = Pe_story_y[0, seismicCase_Compression].ToString("F0");
             label_B2x.Text = B2x[0, seismicCase_Bending].ToString("F2");
             label_B2y.Text = B2y[0, seismicCase_Bending].ToString("F2");
             label_Pr.Text = Pr[0, seismicCase_Compression, 0].ToString("F1");
@@ -420,10 +420,10 @@ namespace SteelCol
             else
             {
                 // B1 = Cm / (1 − αPr/Pe1), never below 1. With Cm = 0.6, Pr = 500 and Pe1 = 1988
-                // this is about 0.80, so 1 is used. If αPr exceeds Pe1 the denominator turns
-                // negative and Max returns 1.
-                B1x[0, seismicCase_Bending, 0] = Math.Max(1, Cmx[0, seismicCase_Bending] / (1 - alpha * Pr[0, seismicCase_Compression, 0] / Pe1x));
-                B1y[0, seismicCase_Bending, 0] = Math.Max(1, Cmy[0, seismicCase_Bending] / (1 - alpha * Pr[0, seismicCase_Compression, 0] / Pe1y));
+                // this is about 0.80, so 1 is used. If αPr reaches or passes Pe1 the column is
+                // unstable and B1 is infinite.
+                B1x[0, seismicCase_Bending, 0] = alpha * Pr[0, seismicCase_Compression, 0] < Pe1x ? Math.Max(1, Cmx[0, seismicCase_Bending] / (1 - alpha * Pr[0, seismicCase_Compression, 0] / Pe1x)) : double.PositiveInfinity;
+                B1y[0, seismicCase_Bending, 0] = alpha * Pr[0, seismicCase_Compression, 0] < Pe1y ? Math.Max(1, Cmy[0, seismicCase_Bending] / (1 - alpha * Pr[0, seismicCase_Compression, 0] / Pe1y)) : double.PositiveInfinity;
             }
 
             // Story buckling load = Beta1·H·L / Δ. The drift is floored at 0.1 so that a zero
@@ -439,8 +439,8 @@ namespace SteelCol
             {
                 // B2 = 1 / (1 − αΣP/Pe,story), never below 1. With ΣP = 800 and Pe = 6652 this is
                 // about 1.137. The 0.1 floor avoids division by zero.
-                B2x[0, seismicCase_Bending] = Math.Max(1, 1 / (1 - alpha * Pstory[0, seismicCase_Compression] / Math.Max(0.1, Pe_story_y[0, seismicCase_Compression])));
-                B2y[0, seismicCase_Bending] = Math.Max(1, 1 / (1 - alpha * Pstory[0, seismicCase_Compression] / Math.Max(0.1, Pe_story_x[0, seismicCase_Compression])));
+                B2x[0, seismicCase_Bending] = Math.Max(1, 1 / (1 - alpha * Pstory[0, seismicCase_Compression] / Math.Max(0.1, Pe_story_x[0, seismicCase_Compression])));
+                B2y[0, seismicCase_Bending] = Math.Max(1, 1 / (1 - alpha * Pstory[0, seismicCase_Compression] / Math.Max(0.1, Pe_story_y[0, seismicCase_Compression])));
             }
 
             // Generate final amplified first order elastic moment inclusive of B1x and B2x
@@ -628,7 +628,7 @@ namespace SteelCol
 
         private void panel12_Paint(object sender, PaintEventArgs e)
         {
-            Graphics dc = panel12.CreateGraphics();
+            Graphics dc = e.Graphics;
             dc.Clear(Color.WhiteSmoke);
             // The image is drawn at 75 % of its size. graphImage5 must be assigned before the
             // panel first paints.
