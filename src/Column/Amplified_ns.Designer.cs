@@ -2053,7 +2053,7 @@ namespace Column
             this.checkBoxTransverseY.TabIndex = 1;
             this.checkBoxTransverseY.Text = "Transverse Load Y";
             this.checkBoxTransverseY.UseVisualStyleBackColor = true;
-            this.checkBoxTransverseY.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.checkBoxTransverseY.CheckedChanged += new System.EventHandler(this.checkBoxTransverseY_CheckedChanged);
             // 
             // checkBoxTransverseX
             // 
@@ -2064,7 +2064,7 @@ namespace Column
             this.checkBoxTransverseX.TabIndex = 2;
             this.checkBoxTransverseX.Text = "Transverse Load X";
             this.checkBoxTransverseX.UseVisualStyleBackColor = true;
-            this.checkBoxTransverseX.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
+            this.checkBoxTransverseX.CheckedChanged += new System.EventHandler(this.checkBoxTransverseX_CheckedChanged);
             // 
             // button1
             // 

@@ -844,7 +844,7 @@ namespace Column
         /// This handler is wired to the transverse X check box. It sets transverse_x, which changes
         /// Cmy only.
         /// </summary>
-        private void checkBox2_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxTransverseX_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBoxTransverseX.Checked)
             {
@@ -861,7 +861,7 @@ namespace Column
         /// This handler is wired to the transverse Y check box. It sets transverse_y, which changes
         /// Cmx only.
         /// </summary>
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxTransverseY_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBoxTransverseY.Checked)
             {

@@ -279,7 +279,7 @@ namespace SteelCol
             this.checkBoxTransverseY.Size = new System.Drawing.Size(15, 14);
             this.checkBoxTransverseY.TabIndex = 1;
             this.checkBoxTransverseY.UseVisualStyleBackColor = true;
-            this.checkBoxTransverseY.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
+            this.checkBoxTransverseY.CheckedChanged += new System.EventHandler(this.checkBoxTransverseY_CheckedChanged);
             // 
             // label27
             // 
@@ -352,7 +352,7 @@ namespace SteelCol
             this.checkBoxTransverseX.Size = new System.Drawing.Size(15, 14);
             this.checkBoxTransverseX.TabIndex = 0;
             this.checkBoxTransverseX.UseVisualStyleBackColor = true;
-            this.checkBoxTransverseX.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.checkBoxTransverseX.CheckedChanged += new System.EventHandler(this.checkBoxTransverseX_CheckedChanged);
             // 
             // button2
             // 

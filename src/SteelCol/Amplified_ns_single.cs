@@ -348,7 +348,7 @@ namespace SteelCol
         /// <summary>
         /// Y-Y transverse toggle. It recalculates Cmy, and therefore B1y and Mry.
         /// </summary>
-        private void checkBox2_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxTransverseY_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBoxTransverseY.Checked)
             { transverse_y = "y"; }
@@ -358,7 +358,7 @@ namespace SteelCol
             Refreshing();
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxTransverseX_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBoxTransverseX.Checked)
             { transverse_x = "y"; }

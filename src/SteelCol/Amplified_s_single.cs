@@ -25,7 +25,7 @@ namespace SteelCol
 
         private string textInControl;
         private IContainer components;
-        private CheckBox checkBox1;
+        private CheckBox checkBoxTransverseX;
         private Label label1;
         private Label label5;
         private Label label6;
@@ -51,7 +51,7 @@ namespace SteelCol
         private GroupBox groupBox4;
         private Button button1;
         private Button button2;
-        private CheckBox checkBox2;
+        private CheckBox checkBoxTransverseY;
         private Label label27;
         private Label label31;
         private Label label30;
@@ -448,17 +448,17 @@ namespace SteelCol
             Mry[0, seismicCase_Bending, 0] = B1y[0, seismicCase_Bending, 0] * M2y_ns[0, seismicCase_Bending] + B2y[0, seismicCase_Bending] * M2y_s[0, seismicCase_Bending, 0];
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxTransverseX_CheckedChanged(object sender, EventArgs e)
         {
             // The checkbox state is stored as "y" or "n", which are the values Calcs tests.
-            if (checkBox1.Checked) { transverse_x = "y"; }
+            if (checkBoxTransverseX.Checked) { transverse_x = "y"; }
             else { transverse_x = "n"; }
             Refreshing();
         }
 
-        private void checkBox2_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxTransverseY_CheckedChanged(object sender, EventArgs e)
         {
-            if (checkBox2.Checked) { transverse_y = "y"; }
+            if (checkBoxTransverseY.Checked) { transverse_y = "y"; }
             else { transverse_y = "n"; }
             Refreshing();
         }
@@ -614,14 +614,14 @@ namespace SteelCol
         /// The input boxes are filled before the checkboxes are set. Setting a checkbox can raise
         /// CheckedChanged, which parses those boxes.
         /// </summary>
-        private void Amplified_Load(object sender, EventArgs e)
+        private void Amplified_s_single_Load(object sender, EventArgs e)
         {
             UpdateInput();
-            if (transverse_x == "y") { checkBox1.Checked = true; }
-            else { checkBox1.Checked = false; }
+            if (transverse_x == "y") { checkBoxTransverseX.Checked = true; }
+            else { checkBoxTransverseX.Checked = false; }
 
-            if (transverse_y == "y") { checkBox2.Checked = true; }
-            else { checkBox2.Checked = false; }
+            if (transverse_y == "y") { checkBoxTransverseY.Checked = true; }
+            else { checkBoxTransverseY.Checked = false; }
 
             Refreshing();
         }
@@ -646,7 +646,7 @@ namespace SteelCol
 
         private void InitializeComponent()
         {
-            this.checkBox1 = new CheckBox();
+            this.checkBoxTransverseX = new CheckBox();
             this.label1 = new Label();
             this.label5 = new Label();
             this.label6 = new Label();
@@ -686,7 +686,7 @@ namespace SteelCol
             this.label13 = new Label();
             this.label_M1M2y = new Label();
             this.label_M1M2x = new Label();
-            this.checkBox2 = new CheckBox();
+            this.checkBoxTransverseY = new CheckBox();
             this.label27 = new Label();
             this.label21 = new Label();
             this.label22 = new Label();
@@ -706,15 +706,15 @@ namespace SteelCol
             this.groupBox4.SuspendLayout();
             this.SuspendLayout();
             // 
-            // checkBox1
+            // checkBoxTransverseX
             // 
-            this.checkBox1.AutoSize = true;
-            this.checkBox1.Location = new System.Drawing.Point(143, 39);
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.Size = new System.Drawing.Size(15, 14);
-            this.checkBox1.TabIndex = 0;
-            this.checkBox1.UseVisualStyleBackColor = true;
-            this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.checkBoxTransverseX.AutoSize = true;
+            this.checkBoxTransverseX.Location = new System.Drawing.Point(143, 39);
+            this.checkBoxTransverseX.Name = "checkBoxTransverseX";
+            this.checkBoxTransverseX.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxTransverseX.TabIndex = 0;
+            this.checkBoxTransverseX.UseVisualStyleBackColor = true;
+            this.checkBoxTransverseX.CheckedChanged += new System.EventHandler(this.checkBoxTransverseX_CheckedChanged);
             // 
             // label1
             // 
@@ -1002,7 +1002,7 @@ namespace SteelCol
             this.groupBox3.Controls.Add(this.label13);
             this.groupBox3.Controls.Add(this.label_M1M2y);
             this.groupBox3.Controls.Add(this.label_M1M2x);
-            this.groupBox3.Controls.Add(this.checkBox2);
+            this.groupBox3.Controls.Add(this.checkBoxTransverseY);
             this.groupBox3.Controls.Add(this.label27);
             this.groupBox3.Controls.Add(this.label_Cmy);
             this.groupBox3.Controls.Add(this.label_Cmx);
@@ -1010,7 +1010,7 @@ namespace SteelCol
             this.groupBox3.Controls.Add(this.label6);
             this.groupBox3.Controls.Add(this.label5);
             this.groupBox3.Controls.Add(this.label1);
-            this.groupBox3.Controls.Add(this.checkBox1);
+            this.groupBox3.Controls.Add(this.checkBoxTransverseX);
             this.groupBox3.Location = new System.Drawing.Point(40, 21);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(507, 115);
@@ -1117,15 +1117,15 @@ namespace SteelCol
             this.label_M1M2x.Text = "0.85";
             this.label_M1M2x.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // checkBox2
+            // checkBoxTransverseY
             // 
-            this.checkBox2.AutoSize = true;
-            this.checkBox2.Location = new System.Drawing.Point(207, 38);
-            this.checkBox2.Name = "checkBox2";
-            this.checkBox2.Size = new System.Drawing.Size(15, 14);
-            this.checkBox2.TabIndex = 1;
-            this.checkBox2.UseVisualStyleBackColor = true;
-            this.checkBox2.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
+            this.checkBoxTransverseY.AutoSize = true;
+            this.checkBoxTransverseY.Location = new System.Drawing.Point(207, 38);
+            this.checkBoxTransverseY.Name = "checkBoxTransverseY";
+            this.checkBoxTransverseY.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxTransverseY.TabIndex = 1;
+            this.checkBoxTransverseY.UseVisualStyleBackColor = true;
+            this.checkBoxTransverseY.CheckedChanged += new System.EventHandler(this.checkBoxTransverseY_CheckedChanged);
             // 
             // label27
             // 
@@ -1282,7 +1282,7 @@ namespace SteelCol
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Amplified First-Order Elastic Analysis";
-            this.Load += new System.EventHandler(this.Amplified_Load);
+            this.Load += new System.EventHandler(this.Amplified_s_single_Load);
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
             this.groupBox3.ResumeLayout(false);

@@ -168,7 +168,7 @@ namespace SteelCol
             }
         }
 
-        private void radioButton_ASCE7_10_CheckedChanged(object sender, EventArgs e)
+        private void radioButton_ASCE7_16_CheckedChanged(object sender, EventArgs e)
         {
             if (radioButton_ASCE7_16.Checked == true)
             {
@@ -341,7 +341,7 @@ namespace SteelCol
             this.radioButton_ASCE7_16.TabStop = true;
             this.radioButton_ASCE7_16.Text = "ASCE 7-10/16";
             this.radioButton_ASCE7_16.UseVisualStyleBackColor = true;
-            this.radioButton_ASCE7_16.CheckedChanged += new EventHandler(this.radioButton_ASCE7_10_CheckedChanged);
+            this.radioButton_ASCE7_16.CheckedChanged += new EventHandler(this.radioButton_ASCE7_16_CheckedChanged);
             // 
             // radioButton_ASCE7_05
             // 
