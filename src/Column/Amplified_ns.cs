@@ -176,9 +176,7 @@ namespace Column
                 currentDPI = (int)graphics.DpiX;
             }
             
-            double scale = (double)96 / currentDPI;
-
-            this.Font = new Font(this.Font.FontFamily, this.Font.Size * (float)scale);
+            this.Font = new Font(this.Font.FontFamily, this.Font.Size * 96 / currentDPI);
 
             // The panel gets a fixed 8.25-point font at 96 DPI, scaled the same way. It does not
             // inherit the already scaled form font.
@@ -563,8 +561,6 @@ namespace Column
                     loadFactors = (double[,])combination.FactoredFactors.Clone();
                 }
 
-
-                // Step 2
                 for (int p = 0; p < 12; p++)
                 {
                     // Result rows start at 1 and factor rows at 0, so combination l reads factor
@@ -630,7 +626,6 @@ namespace Column
                     }
                 }
 
-                // Step 3
                 for (int p = 0; p < 12; p++)
                 {
                     for (int l = 1; l < 14; l++)
@@ -702,8 +697,6 @@ namespace Column
                     }
                 }
 
-                // Step 5.
-             
                 if (units == "us")
                 {
                     EIx = Es * Ix;

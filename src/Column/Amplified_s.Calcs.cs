@@ -131,7 +131,7 @@ namespace Column
                         {
                             M1x_ns[j, seismicIndex, i] = botMx_Gravity_Amplified[j, seismicIndex];
                             M1x_s[j, seismicIndex, i] = botMx_Lateral_Amplified[j, seismicIndex, i];
-                            M2x_ns[j, seismicIndex, i] = topMx_Gravity_Amplified[j, seismicIndex]; ;
+                            M2x_ns[j, seismicIndex, i] = topMx_Gravity_Amplified[j, seismicIndex];
                             M2x_s[j, seismicIndex, i] = topMx_Lateral_Amplified[j, seismicIndex, i];
                         }
                         // When M2 is zero the ratio is set to 0 rather than divided, which later

@@ -516,8 +516,7 @@ namespace Column
             // The graph is painted directly onto the panel with CreateGraphics and not through a
             // Paint handler. Anything that repaints panel12 afterward, such as resizing or
             // covering the window, erases it until UpdateOutput runs again.
-            System.Drawing.Graphics formGraphics;
-            formGraphics = panel12.CreateGraphics();
+            Graphics formGraphics = panel12.CreateGraphics();
             // The panel is cleared first so that a smaller redraw leaves no part of the previous
             // image behind.
             formGraphics.Clear(System.Drawing.Color.WhiteSmoke);

@@ -13,10 +13,10 @@ namespace SteelCol
         internal string transverse_y = "n";
         internal string secondOrder = "n";
         internal string asd = "n";
-        internal double alpha = 1f;
+        internal double alpha = 1;
 
         internal string units = "us";
-        internal double unitDivider = 12f;
+        internal double unitDivider = 12;
         internal string kip = "kip";
         internal string k_ft = "k-ft";
         internal string inches2 = "in²";
@@ -263,14 +263,14 @@ namespace SteelCol
             }
             else if (units == "si")
             {
-                EIx = Es / 10f * Ix;
-                EIy = Es / 10f * Iy;
+                EIx = Es / 10 * Ix;
+                EIy = Es / 10 * Iy;
 
             }
             else
             {
-                EIx = Es / 1000f * Ix;
-                EIy = Es / 1000f * Iy;
+                EIx = Es / 1000 * Ix;
+                EIy = Es / 1000 * Iy;
             }
 
             // Length is converted to the unit of I: ×12 for US (ft to in), ×100 otherwise (m to
@@ -289,8 +289,8 @@ namespace SteelCol
             // Euler load with K = 1: π²EI/(L·unitDivider)². The kx and ky fields are not used
             // here. Example (US): EI = 29000·100 = 2.9e6, L = 10 ft gives 120 in, so Pe1 =
             // 9.87·2.9e6/14400 ≈ 1988 kip.
-            Pe1x = Math.Pow(3.141592653589793, 2f) * EIx / (Math.Pow(length * unitDivider, 2f));
-            Pe1y = Math.Pow(3.141592653589793, 2f) * EIy / (Math.Pow(length * unitDivider, 2f));
+            Pe1x = Math.Pow(Math.PI, 2) * EIx / Math.Pow(length * unitDivider, 2);
+            Pe1y = Math.Pow(Math.PI, 2) * EIy / Math.Pow(length * unitDivider, 2);
 
             // Without transverse load, Cm = 0.6 − 0.4·M1/M2. Example: ratio 0.5 gives 0.4, and
             // ratio −1 gives 1.0. With transverse load, Cm is taken as 1.

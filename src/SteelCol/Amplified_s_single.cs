@@ -154,13 +154,11 @@ namespace SteelCol
             // At 144 DPI, an 8.25 pt font becomes 5.5 pt.
             this.Font = new Font(this.Font.FontFamily, this.Font.Size  * 96f / currentDPI);
 
-            GroupBox groupBox_02 = groupBox2, groupBox_03 = groupBox3, groupBox_04 = groupBox4;
-
             // 792 / DPI gives 8.25 pt at 96 DPI and shrinks in proportion above that. The group
             // boxes share this font.
             button1.Font = button2.Font = new Font("Microsoft Sans Serif", (float)(792d / currentDPI));
 
-            groupBox_04.Font = groupBox_03.Font = groupBox_02.Font = button2.Font;
+            groupBox4.Font = groupBox3.Font = groupBox2.Font = button2.Font;
 
         }
 
@@ -271,7 +269,7 @@ namespace SteelCol
                         // weighted by percentSeismicLoad. With 100 % and omegaZero = 2.5, case 3
                         // gives 2.5 × 0.4 = 1.0 and case 2 gives 1.5 × 0.4 = 0.6. Dividing by 100f
                         // keeps the integer percent from truncating to zero.
-                        Pr[0, i, 0] = (P) * (1 + percentSeismicLoad / 100f * (OmegaZero - 1)) * (1 + percentSeismicLoad / 100f * (1 / omegaZero - 1));
+                        Pr[0, i, 0] = P * (1 + percentSeismicLoad / 100f * (OmegaZero - 1)) * (1 + percentSeismicLoad / 100f * (1 / omegaZero - 1));
                         topMx_Gravity_Amplified[0, i] = topMx_Gravity * (1 + percentSeismicLoad / 100f * (OmegaZero - 1)) * (1 + percentSeismicLoad / 100f * (1 / omegaZero - 1));
                         topMx_Lateral_Amplified[0, i, 0] = topMx_Lateral * (1 + percentSeismicLoad / 100f * (OmegaZero - 1)) * (1 + percentSeismicLoad / 100f * (1 / omegaZero - 1));
                         botMx_Gravity_Amplified[0, i] = botMx_Gravity * (1 + percentSeismicLoad / 100f * (OmegaZero - 1)) * (1 + percentSeismicLoad / 100f * (1 / omegaZero - 1));
@@ -286,7 +284,7 @@ namespace SteelCol
                         // The loads exclude overstrength, so only the scaling toward OmegaZero
                         // applies. With 50 % and OmegaZero = 2.5, the factor is 1 + 0.5 × 1.5 =
                         // 1.75. Cases whose OmegaZero is 1 keep a factor of exactly 1.
-                        Pr[0, i, 0] = (P) * (1 + percentSeismicLoad / 100f * (OmegaZero - 1));
+                        Pr[0, i, 0] = P * (1 + percentSeismicLoad / 100f * (OmegaZero - 1));
                         topMx_Gravity_Amplified[0, i] = topMx_Gravity * (1 + percentSeismicLoad / 100f * (OmegaZero - 1));
                         topMx_Lateral_Amplified[0, i, 0] = topMx_Lateral * (1 + percentSeismicLoad / 100f * (OmegaZero - 1));
                         botMx_Gravity_Amplified[0, i] = botMx_Gravity * (1 + percentSeismicLoad / 100f * (OmegaZero - 1));
