@@ -484,10 +484,10 @@ namespace Column
             // The picture is drawn straight onto panel12 at 75% of its size. A drawing made this
             // way is lost on repaint, so panel1_Paint calls UpdateOutput to draw it again.
             // graphImage5 must be set before the form is shown.
-            Graphics graphics5 = panel12.CreateGraphics();
-            graphics5.Clear(Color.WhiteSmoke);
-            graphics5.DrawImage(graphImage5, 0, 0, (int)(graphImage5.Width * 0.75), (int)(graphImage5.Height * 0.75));
-            graphics5.Dispose();
+            Graphics formGraphics = panel12.CreateGraphics();
+            formGraphics.Clear(Color.WhiteSmoke);
+            formGraphics.DrawImage(graphImage5, 0, 0, (int)(graphImage5.Width * 0.75), (int)(graphImage5.Height * 0.75));
+            formGraphics.Dispose();
 
 
         }

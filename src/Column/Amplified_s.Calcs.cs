@@ -212,17 +212,17 @@ namespace Column
                     stepIndex = 0;
                 }
 
-                double l;
+                double Beta1;
 
-                // l is 1.0 only for the exact string "CSA S16-19" and 0.85 for every other code.
-                // It scales the story buckling load below.
+                // Beta1 is 1.0 only for the exact string "CSA S16-19" and 0.85 for every other
+                // code. It scales the story buckling load below.
                 if (steelCode == "CSA S16-19")
                 {
-                    l = 1.0;
+                    Beta1 = 1.0;
                 }
                 else
                 {
-                    l = 0.85;
+                    Beta1 = 0.85;
                 }
 
                 for (int j = 1; j < 14; j++)
@@ -274,10 +274,10 @@ namespace Column
                     }
 
                     // The drift term is floored at 0.1, so a zero drift cannot divide by zero. For
-                    // example, l 0.85, H 10, length 4, divider 100 and drift 2 give 0.85 * 10 *
-                    // 400 / 2 = 1700.
-                    Pe_story_x[j, seismicIndex] = l * Hx[j, seismicIndex] * length * unitDivider / Math.Max(0.1, Ahx[j, seismicIndex]);
-                    Pe_story_y[j, seismicIndex] = l * Hy[j, seismicIndex] * length * unitDivider / Math.Max(0.1, Ahy[j, seismicIndex]);
+                    // example, Beta1 0.85, H 10, length 4, divider 100 and drift 2 give 0.85 * 10
+                    // * 400 / 2 = 1700.
+                    Pe_story_x[j, seismicIndex] = Beta1 * Hx[j, seismicIndex] * length * unitDivider / Math.Max(0.1, Ahx[j, seismicIndex]);
+                    Pe_story_y[j, seismicIndex] = Beta1 * Hy[j, seismicIndex] * length * unitDivider / Math.Max(0.1, Ahy[j, seismicIndex]);
 
                     // When secondOrder is "y", both B2 factors are set to 1.0, matching the B1
                     // branch.
